@@ -1,0 +1,316 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Collections.Generic;
+/// <summary>
+/// Main form used to display menu's and control tabs
+/// </summary>
+public sealed partial class MainForm : Form
+{
+    /// <summary>
+    /// Used for moving se application with mouse
+    /// </summary>
+    private Point mouseOffset;
+    /// <summary>
+    /// Translations of the texts shown on the form
+    /// </summary>
+    private LocalizedStrings localization = AppContext.GetLocalizedStrings();
+    public MainForm()
+    {
+        InitializeComponent();
+    }
+    /// <summary>
+    /// Used for receiving information messages across application
+    /// </summary>
+    /// <param name="msg"></param>
+    public void SetStatusText(string msg)
+    {
+        statusLabel.Text = msg;
+    }
+    void SubButtonLabelValue()
+    {
+    }
+    void SubButtonLabelVisibility()
+    {
+        // The designer sets the untranslated text first; it is replaced here with the translation
+        // when the form loads.
+        logoutButton.Text = localization.Translate(StringLookup.DecodeString(309961909));
+        SetStatusText(localization.Translate(StringLookup.DecodeString(309961915)));
+    }
+    /// <summary>
+    /// Runs on startup
+    /// </summary>
+    /// <param name="sender"></param>
+    /// <param name="e"></param>
+    void Form1Load(object sender, EventArgs e)
+    {
+        // These run before the start page is shown, so the label and the status hint are
+        // translated before the first page appears.
+        SubButtonLabelValue();
+        SubButtonLabelVisibility();
+        AppContext.SetCurrentPage(AppContext.GetStartPage());
+        // A Form must have TopLevel set to false before it can be added to another control's
+        // Controls collection, or the add throws.
+        AppContext.GetCurrentPage().TopLevel = false;
+        contentPanel.Controls.Add(AppContext.GetCurrentPage());
+        AppContext.GetCurrentPage().Show();
+        AppContext.Notify(StringLookup.DecodeString(309962592));
+    }
+    /// <summary>
+    /// Minimize window
+    /// </summary>
+    /// <param name="sender"></param>
+    /// <param name="e"></param>
+    void MinimizeLabelClick(object sender, EventArgs e)
+    {
+        WindowState = FormWindowState.Minimized;
+    }
+    /// <summary>
+    /// Exits the application
+    /// </summary>
+    /// <param name="sender"></param>
+    /// <param name="e"></param>
+    void CloseletteringPanel(object sender, EventArgs e)
+    {
+        // Application.Exit closes every open form and ends the message loop, not only this window.
+        Application.Exit();
+    }
+    /// <summary>
+    /// Show normal close icon
+    /// </summary>
+    /// <param name="sender"></param>
+    /// <param name="e"></param>
+    void IconCloseMouseLeave(object sender, EventArgs e)
+    {
+        close.Image = ImageAssets.GetCloseIcon();
+        // Leaving an icon clears the status line that its enter handler filled.
+        SetStatusText(string.Empty);
+    }
+    /// <summary>
+    /// Show highlighted close icon
+    /// </summary>
+    /// <param name="sender"></param>
+    /// <param name="e"></param>
+    void IconCloseMouseEnter(object sender, EventArgs e)
+    {
+        close.Image = ImageAssets.GetCloseIconHover();
+        SetStatusText(localization.Translate(StringLookup.DecodeString(309961940)));
+    }
+    /// <summary>
+    /// Show normal minimize icon
+    /// </summary>
+    /// <param name="sender"></param>
+    /// <param name="e"></param>
+    void IconMinimizeMouseLeave(object sender, EventArgs e)
+    {
+        minimize.Image = ImageAssets.GetMinimizeIcon();
+        SetStatusText(string.Empty);
+    }
+    /// <summary>
+    /// Show highlighted minimize icon
+    /// </summary>
+    /// <param name="sender"></param>
+    /// <param name="e"></param>
+    void IconMinimizeMouseEnter(object sender, EventArgs e)
+    {
+        minimize.Image = ImageAssets.GetMinimizeIconHover();
+        SetStatusText(localization.Translate(StringLookup.DecodeString(309961947)));
+    }
+    void ManageOverviewLinkLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+    {
+    }
+    /// <summary>
+    /// Shows the overview page
+    /// </summary>
+    /// <param name="sender"></param>
+    /// <param name="e"></param>
+    void LinkOverViewLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+    {
+        // The old page is taken out of the panel before the current page is replaced, because
+        // after SetCurrentPage the old reference can no longer be reached through AppContext.
+        contentPanel.Controls.Remove(AppContext.GetCurrentPage());
+        AppContext.SetCurrentPage(null);
+        AppContext.SetCurrentPage(AppContext.GetOverviewPage());
+        AppContext.GetCurrentPage().TopLevel = false;
+        contentPanel.Controls.Add(AppContext.GetCurrentPage());
+        AppContext.GetCurrentPage().Show();
+    }
+    /// <summary>
+    /// Detects mouse press and moves window with mouse pointer
+    /// </summary>
+    /// <param name="sender"></param>
+    /// <param name="e"></param>
+    void PbhideCursorMouseDown(object sender, MouseEventArgs e)
+    {
+        // The offset is stored negated so that adding it to the screen position of the cursor
+        // gives the form's top-left corner; a press at client point (30, 12) with the cursor at
+        // screen (530, 312) puts the form at (500, 300).
+        mouseOffset = new Point(-e.X, -e.Y);
+        if (e.Button == MouseButtons.Left)
+        {
+            this.Cursor = Cursors.SizeAll;
+        }
+    }
+    /// <summary>
+    /// Moves window while the left mouse button is pressed
+    /// </summary>
+    /// <param name="sender"></param>
+    /// <param name="e"></param>
+    void PbhideCursorMouseMove(object sender, MouseEventArgs e)
+    {
+        // Without this check plain hovering would move the window, and dragging with another
+        // button would use an offset that was not set by a left press.
+        if (e.Button == MouseButtons.Left)
+        {
+            // Screen coordinates are read here rather than taken from e, because e is relative to
+            // the form and would shift as soon as the form moves.
+            Point mousePos = Control.MousePosition;
+            mousePos.Offset(mouseOffset.X, mouseOffset.Y);
+            Location = mousePos;
+        }
+    }
+    /// <summary>
+    /// Restore cursor
+    /// </summary>
+    /// <param name="sender"></param>
+    /// <param name="e"></param>
+    void PbhideCursorMouseUp(object sender, MouseEventArgs e)
+    {
+        // Runs on any button release, so the cursor returns to the arrow even after a non-left
+        // press.
+        this.Cursor = Cursors.Arrow;
+    }
+    /// <summary>
+    /// Shows a hint in the status line
+    /// </summary>
+    /// <param name="sender"></param>
+    /// <param name="e"></param>
+    void ButtonMouseEnter(object sender, EventArgs e)
+    {
+        // Writes straight to the label instead of calling SetStatusText; the effect is the same.
+        statusLabel.Text = localization.Translate(StringLookup.DecodeString(309961934));
+    }
+    /// <summary>
+    /// Clears the status line
+    /// </summary>
+    /// <param name="sender"></param>
+    /// <param name="e"></param>
+    void ButtonMouseLeave(object sender, EventArgs e)
+    {
+        statusLabel.Text = string.Empty;
+    }
+    /// <summary>
+    /// Shows a hint in the status line
+    /// </summary>
+    /// <param name="sender"></param>
+    /// <param name="e"></param>
+    void MouseEnterConfigurationButton(object sender, EventArgs e)
+    {
+        statusLabel.Text = localization.Translate(StringLookup.DecodeString(309961980));
+    }
+    /// <summary>
+    /// Clears the status line
+    /// </summary>
+    /// <param name="sender"></param>
+    /// <param name="e"></param>
+    void MouseLeaveConfigurationButton(object sender, EventArgs e)
+    {
+        statusLabel.Text = string.Empty;
+    }
+    /// <summary>
+    /// Shows the first page and the logout button
+    /// </summary>
+    /// <param name="sender"></param>
+    /// <param name="e"></param>
+    void InvoicesLabelClick(object sender, EventArgs e)
+    {
+        // The session data is assigned before the page is shown, so the page appears with the
+        // current session's values.
+        AppContext.GetFirstPage().Data = AppContext.GetSession().FirstPageData;
+        contentPanel.Controls.Remove(AppContext.GetCurrentPage());
+        AppContext.SetCurrentPage(null);
+        AppContext.SetCurrentPage(AppContext.GetFirstPage());
+        AppContext.GetCurrentPage().TopLevel = false;
+        contentPanel.Controls.Add(AppContext.GetCurrentPage());
+        AppContext.GetCurrentPage().Show();
+        logoutButton.Visible = true;
+    }
+    /// <summary>
+    /// Shows the second page and the logout button
+    /// </summary>
+    /// <param name="sender"></param>
+    /// <param name="e"></param>
+    void CylinderRoboPrinterLabelClick(object sender, EventArgs e)
+    {
+        AppContext.GetSecondPage().Data = AppContext.GetSession().SecondPageData;
+        contentPanel.Controls.Remove(AppContext.GetCurrentPage());
+        AppContext.SetCurrentPage(null);
+        AppContext.SetCurrentPage(AppContext.GetSecondPage());
+        AppContext.GetCurrentPage().TopLevel = false;
+        contentPanel.Controls.Add(AppContext.GetCurrentPage());
+        AppContext.GetCurrentPage().Show();
+        logoutButton.Visible = true;
+    }
+    /// <summary>
+    /// Shows the third page and the logout button
+    /// </summary>
+    /// <param name="sender"></param>
+    /// <param name="e"></param>
+    void InvoiceHistoryLinkClicked(object sender, EventArgs e)
+    {
+        AppContext.GetThirdPage().Data = AppContext.GetSession().ThirdPageData;
+        contentPanel.Controls.Remove(AppContext.GetCurrentPage());
+        AppContext.SetCurrentPage(null);
+        AppContext.SetCurrentPage(AppContext.GetThirdPage());
+        AppContext.GetCurrentPage().TopLevel = false;
+        contentPanel.Controls.Add(AppContext.GetCurrentPage());
+        AppContext.GetCurrentPage().Show();
+        logoutButton.Visible = true;
+    }
+    /// <summary>
+    /// Logs out and returns to the start page
+    /// </summary>
+    /// <param name="sender"></param>
+    /// <param name="e"></param>
+    void LogoutButtonClick(object sender, EventArgs e)
+    {
+        // Pages are compared by Name, so the work page is released only when it is the page on
+        // screen at logout.
+        if (AppContext.GetCurrentPage().Name == AppContext.GetWorkPage().Name)
+        {
+            AppContext.GetWorkPage().Release();
+        }
+        // The notice is sent only when the current page's title matches none of these five texts.
+        if (AppContext.GetCurrentPage().Text != StringLookup.DecodeString(309965575) && AppContext.GetCurrentPage().Text != StringLookup.DecodeString(309965906) && AppContext.GetCurrentPage().Text != StringLookup.DecodeString(309965883) && AppContext.GetCurrentPage().Text != StringLookup.DecodeString(309961954) && AppContext.GetCurrentPage().Text != StringLookup.DecodeString(309968409))
+        {
+            AppContext.Notify(StringLookup.DecodeString(309962592));
+        }
+        // Every path through the logout steps ends on the start page with the logout button
+        // hidden, the same state that the load steps produce.
+        contentPanel.Controls.Remove(AppContext.GetCurrentPage());
+        AppContext.SetCurrentPage(null);
+        AppContext.SetCurrentPage(AppContext.GetStartPage());
+        AppContext.GetCurrentPage().TopLevel = false;
+        contentPanel.Controls.Add(AppContext.GetCurrentPage());
+        AppContext.GetCurrentPage().Show();
+        // The button is shown again only by the three page links that set it visible.
+        logoutButton.Visible = false;
+    }
+    /// <summary>
+    /// Shows the work page
+    /// </summary>
+    /// <param name="sender"></param>
+    /// <param name="e"></param>
+    void ManageInstallationLinkLinkClicked(object sender, EventArgs e)
+    {
+        contentPanel.Controls.Remove(AppContext.GetCurrentPage());
+        AppContext.SetCurrentPage(null);
+        AppContext.SetCurrentPage(AppContext.GetWorkPage());
+        AppContext.GetCurrentPage().TopLevel = false;
+        contentPanel.Controls.Add(AppContext.GetCurrentPage());
+        AppContext.GetCurrentPage().Show();
+    }
+    void PbDispensadorMouseDown(object sender, EventArgs e)
+    {
+    }
+}
