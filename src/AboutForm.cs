@@ -1,3 +1,4 @@
+using DruckStudio;
 public sealed class AboutForm : System.Windows.Forms.Form {
   private System.ComponentModel.IContainer components; 
   private System.Windows.Forms.LinkLabel supportLink; 
@@ -16,7 +17,7 @@ public sealed class AboutForm : System.Windows.Forms.Form {
   private System.Windows.Forms.LinkLabel versionLink; 
   private System.Windows.Forms.Button eulaButton; 
   private System.Windows.Forms.Button toolInfoButton; 
-  private LocalizedStrings strings=AppContext.acm(); 
+  private Localization strings=ProgramManager.Localization; 
   public AboutForm() {
     InitializeComponent();
   }
@@ -98,7 +99,7 @@ public sealed class AboutForm : System.Windows.Forms.Form {
     this.versionCaption.TabIndex=14; 
     this.versionCaption.TextAlign=System.Drawing.ContentAlignment.MiddleRight; 
     this.logoPicture.BackColor=System.Drawing.Color.White; 
-    this.logoPicture.Image=(System.Drawing.Image)(ImageAssets.zs()); 
+    this.logoPicture.Image=(System.Drawing.Image)(Localization.getImage("_logo")); 
     this.logoPicture.Location=new System.Drawing.Point(39, 46); 
     this.logoPicture.Name=StringLookup.DecodeString(309967512); 
     this.logoPicture.Size=new System.Drawing.Size(48, 48); 
@@ -256,34 +257,34 @@ public sealed class AboutForm : System.Windows.Forms.Form {
   private void ApplyTexts() {
     // Each caption is a translated label plus one shared suffix string, so a language change only
     // needs RefreshContent to be called again.
-    versionCaption.Text = strings.Translate(StringLookup.DecodeString(309967430))+StringLookup.DecodeString(309966466);
+    versionCaption.Text = strings.getString(StringLookup.DecodeString(309967430))+StringLookup.DecodeString(309966466);
     // The version shown is the running assembly's product version, not a translated string.
     versionLink.Text = System.Windows.Forms.Application.ProductVersion;
-    supportCaption.Text = strings.Translate(StringLookup.DecodeString(309967477))+StringLookup.DecodeString(309966466);
-    ownerCaption.Text = strings.Translate(StringLookup.DecodeString(309967480))+StringLookup.DecodeString(309966466);
-    licenseCaption.Text = strings.Translate(StringLookup.DecodeString(309967471))+StringLookup.DecodeString(309966466);
-    whatsNewCaption.Text = strings.Translate(StringLookup.DecodeString(309967762))+StringLookup.DecodeString(309966466);
-    eulaText.Text = strings.Translate(StringLookup.DecodeString(309967745));
-    toolInfoButton.Text = strings.Translate(StringLookup.DecodeString(309967796)); 
-    eulaButton.Text = strings.Translate(StringLookup.DecodeString(309967802)); 
+    supportCaption.Text = strings.getString(StringLookup.DecodeString(309967477))+StringLookup.DecodeString(309966466);
+    ownerCaption.Text = strings.getString(StringLookup.DecodeString(309967480))+StringLookup.DecodeString(309966466);
+    licenseCaption.Text = strings.getString(StringLookup.DecodeString(309967471))+StringLookup.DecodeString(309966466);
+    whatsNewCaption.Text = strings.getString(StringLookup.DecodeString(309967762))+StringLookup.DecodeString(309966466);
+    eulaText.Text = strings.getString(StringLookup.DecodeString(309967745));
+    toolInfoButton.Text = strings.getString(StringLookup.DecodeString(309967796)); 
+    eulaButton.Text = strings.getString(StringLookup.DecodeString(309967802)); 
   }
   private void ApplyLicenseInfo() {
   }
   /// <summary>
-  /// Opens the support target in the default handler, then passes a second string to zk.
+  /// Opens the support target in the default handler, then sends a second string to the statistics.
   /// </summary>
   private void SupportLink_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) {
     System.Diagnostics.Process.Start(StringLookup.DecodeString(309967784)); 
-    AppContext.zk(StringLookup.DecodeString(309967863));
+    ProgramManager.sendStats(StringLookup.DecodeString(309967863));
   }
   private void WhatsNewLink_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) {
     System.Diagnostics.Process.Start(StringLookup.DecodeString(309967640)); 
-    AppContext.zk(StringLookup.DecodeString(309967679));
+    ProgramManager.sendStats(StringLookup.DecodeString(309967679));
   }
   private void OwnerLink_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) {
   }
   private void ShowStatus(string text) {
-    AppContext.acc().uk(text); 
+    ProgramManager.frmMain.SetStatusText(text); 
   }
   private void OwnerLink_MouseHover(object sender, System.EventArgs e) {
   }
@@ -294,13 +295,13 @@ public sealed class AboutForm : System.Windows.Forms.Form {
   /// clears it with an empty string.
   /// </summary>
   private void WhatsNewLink_MouseHover(object sender, System.EventArgs e) {
-    ShowStatus(strings.Translate(StringLookup.DecodeString(309967735))); 
+    ShowStatus(strings.getString(StringLookup.DecodeString(309967735))); 
   }
   private void WhatsNewLink_MouseLeave(object sender, System.EventArgs e) {
     ShowStatus(string.Empty);
   }
   private void SupportLink_MouseHover(object sender, System.EventArgs e) {
-    ShowStatus(strings.Translate(StringLookup.DecodeString(309967738))); 
+    ShowStatus(strings.getString(StringLookup.DecodeString(309967738))); 
   }
   private void SupportLink_MouseLeave(object sender, System.EventArgs e) {
     ShowStatus(string.Empty);
@@ -308,19 +309,19 @@ public sealed class AboutForm : System.Windows.Forms.Form {
   private void InsidePicture_Click(object sender, System.EventArgs e) {
   }
   /// <summary>
-  /// The version link opens its own target and also calls zk, just as the support and news links
+  /// The version link opens its own target and also sends statistics, just as the support and news links
   /// do.
   /// </summary>
   private void VersionLink_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) {
     System.Diagnostics.Process.Start(StringLookup.DecodeString(309967721)); 
-    AppContext.zk(StringLookup.DecodeString(309967030));
+    ProgramManager.sendStats(StringLookup.DecodeString(309967030));
   }
   /// <summary>
   /// The tab pair keeps one rule: the selected button has a 2-pixel border and the other has none,
   /// and each click rewrites the text box.
   /// </summary>
   private void EulaButton_Click(object sender, System.EventArgs e) {
-    eulaText.Text = strings.Translate(StringLookup.DecodeString(309967745)); 
+    eulaText.Text = strings.getString(StringLookup.DecodeString(309967745)); 
     toolInfoButton.FlatAppearance.BorderSize = 0; 
     eulaButton.FlatAppearance.BorderSize = 2; 
   }
@@ -328,7 +329,7 @@ public sealed class AboutForm : System.Windows.Forms.Form {
   /// Shows the tool information in the same read-only box the licence terms use.
   /// </summary>
   private void ToolInfoButton_Click(object sender, System.EventArgs e) {
-    eulaText.Text = strings.Translate(StringLookup.DecodeString(309968122)); 
+    eulaText.Text = strings.getString(StringLookup.DecodeString(309968122)); 
     toolInfoButton.FlatAppearance.BorderSize = 2; 
     eulaButton.FlatAppearance.BorderSize = 0; 
   }

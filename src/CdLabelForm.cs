@@ -1,6 +1,7 @@
 using System;
 using System.Drawing.Printing;
 using System.Windows.Forms;
+using DruckStudio;
 using DruckStudio.Medien;
 using System.Management;
 
@@ -11,7 +12,7 @@ public sealed partial class CdLabelForm : Form
 {
 
 	// Globale Klassen und Variablen
-	public CD CdMedia = AppContext.GetMedia().cd;
+	public CD CdMedia = ProgramManager.Settings.cd;
 
 	/// <summary>
 	/// Designer-created components are added here; it stays null when the form holds none, which is
@@ -22,7 +23,7 @@ public sealed partial class CdLabelForm : Form
 	/// <summary>
 	/// Read once when the form is built, so strings reflect the language set at that moment.
 	/// </summary>
-	private LocalizedStrings tools = AppContext.GetStrings();
+	private Localization tools = ProgramManager.Localization;
 	
 	#region Designervorgaben
 	private System.Windows.Forms.Label label1;

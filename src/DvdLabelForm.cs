@@ -1,6 +1,7 @@
 using System;
 using System.Drawing.Printing;
 using System.Windows.Forms;
+using DruckStudio;
 using DruckStudio.Medien;
 
 /// <summary>
@@ -9,7 +10,7 @@ using DruckStudio.Medien;
 public sealed partial class DvdLabelForm : Form
 {
 	// Globale Klassen und Variablen
-	public DVD DvdMedia = AppContext.GetMedia().dvd;
+	public DVD DvdMedia = ProgramManager.Settings.dvd;
 
 	/// <summary>
 	/// Holds designer-created components; may be null, so Dispose checks before use.
@@ -19,7 +20,7 @@ public sealed partial class DvdLabelForm : Form
 	/// <summary>
 	/// Fetched once at construction; later language changes do not reach this instance.
 	/// </summary>
-	private LocalizedStrings tools = AppContext.GetStrings();
+	private Localization tools = ProgramManager.Localization;
 
 	#region Designervorgaben
 	private System.Windows.Forms.PictureBox pictureBox1;

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DruckStudio;
 public sealed partial class MainForm : Form
 {
     IContainer components;
@@ -70,7 +71,7 @@ public sealed partial class MainForm : Form
         statusLabel.TabIndex = 14;
         minimize.BackColor = Color.Transparent;
         minimize.Cursor = Cursors.Hand;
-        minimize.Image = ImageAssets.GetMinimizeIcon();
+        minimize.Image = Localization.getImage("_minimize");
         minimize.Location = new Point(587, 10);
         minimize.Name = StringLookup.DecodeString(309961770);
         minimize.Size = new Size(20, 20);
@@ -81,7 +82,7 @@ public sealed partial class MainForm : Form
         minimize.MouseEnter += IconMinimizeMouseEnter;
         close.BackColor = Color.Transparent;
         close.Cursor = Cursors.Hand;
-        close.Image = ImageAssets.GetCloseIcon();
+        close.Image = Localization.getImage("_close");
         close.Location = new Point(613, 10);
         close.Name = StringLookup.DecodeString(309961796);
         close.Size = new Size(20, 20);

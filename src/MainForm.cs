@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
+using DruckStudio;
 /// <summary>
 /// Main form used to display menu's and control tabs
 /// </summary>
@@ -14,7 +15,7 @@ public sealed partial class MainForm : Form
     /// <summary>
     /// Translations of the texts shown on the form
     /// </summary>
-    private LocalizedStrings localization = AppContext.GetLocalizedStrings();
+    private Localization localization = ProgramManager.Localization;
     public MainForm()
     {
         InitializeComponent();
@@ -34,8 +35,8 @@ public sealed partial class MainForm : Form
     {
         // The designer sets the untranslated text first; it is replaced here with the translation
         // when the form loads.
-        logoutButton.Text = localization.Translate(StringLookup.DecodeString(309961909));
-        SetStatusText(localization.Translate(StringLookup.DecodeString(309961915)));
+        logoutButton.Text = localization.getString(StringLookup.DecodeString(309961909));
+        SetStatusText(localization.getString(StringLookup.DecodeString(309961915)));
     }
     /// <summary>
     /// Runs on startup
@@ -48,13 +49,13 @@ public sealed partial class MainForm : Form
         // translated before the first page appears.
         SubButtonLabelValue();
         SubButtonLabelVisibility();
-        AppContext.SetCurrentPage(AppContext.GetStartPage());
+        ProgramManager.frmActive = ProgramManager.frmMetro;
         // A Form must have TopLevel set to false before it can be added to another control's
         // Controls collection, or the add throws.
-        AppContext.GetCurrentPage().TopLevel = false;
-        contentPanel.Controls.Add(AppContext.GetCurrentPage());
-        AppContext.GetCurrentPage().Show();
-        AppContext.Notify(StringLookup.DecodeString(309962592));
+        ProgramManager.frmActive.TopLevel = false;
+        contentPanel.Controls.Add(ProgramManager.frmActive);
+        ProgramManager.frmActive.Show();
+        ProgramManager.sendStats(StringLookup.DecodeString(309962592));
     }
     /// <summary>
     /// Minimize window
@@ -82,7 +83,7 @@ public sealed partial class MainForm : Form
     /// <param name="e"></param>
     void IconCloseMouseLeave(object sender, EventArgs e)
     {
-        close.Image = ImageAssets.GetCloseIcon();
+        close.Image = Localization.getImage("_close");
         // Leaving an icon clears the status line that its enter handler filled.
         SetStatusText(string.Empty);
     }
@@ -93,8 +94,8 @@ public sealed partial class MainForm : Form
     /// <param name="e"></param>
     void IconCloseMouseEnter(object sender, EventArgs e)
     {
-        close.Image = ImageAssets.GetCloseIconHover();
-        SetStatusText(localization.Translate(StringLookup.DecodeString(309961940)));
+        close.Image = Localization.getImage("_close_h");
+        SetStatusText(localization.getString(StringLookup.DecodeString(309961940)));
     }
     /// <summary>
     /// Show normal minimize icon
@@ -103,7 +104,7 @@ public sealed partial class MainForm : Form
     /// <param name="e"></param>
     void IconMinimizeMouseLeave(object sender, EventArgs e)
     {
-        minimize.Image = ImageAssets.GetMinimizeIcon();
+        minimize.Image = Localization.getImage("_minimize");
         SetStatusText(string.Empty);
     }
     /// <summary>
@@ -113,8 +114,8 @@ public sealed partial class MainForm : Form
     /// <param name="e"></param>
     void IconMinimizeMouseEnter(object sender, EventArgs e)
     {
-        minimize.Image = ImageAssets.GetMinimizeIconHover();
-        SetStatusText(localization.Translate(StringLookup.DecodeString(309961947)));
+        minimize.Image = Localization.getImage("_minimize_h");
+        SetStatusText(localization.getString(StringLookup.DecodeString(309961947)));
     }
     void ManageOverviewLinkLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
@@ -127,13 +128,13 @@ public sealed partial class MainForm : Form
     void LinkOverViewLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
         // The old page is taken out of the panel before the current page is replaced, because
-        // after SetCurrentPage the old reference can no longer be reached through AppContext.
-        contentPanel.Controls.Remove(AppContext.GetCurrentPage());
-        AppContext.SetCurrentPage(null);
-        AppContext.SetCurrentPage(AppContext.GetOverviewPage());
-        AppContext.GetCurrentPage().TopLevel = false;
-        contentPanel.Controls.Add(AppContext.GetCurrentPage());
-        AppContext.GetCurrentPage().Show();
+        // after frmActive is replaced the old reference can no longer be reached through ProgramManager.
+        contentPanel.Controls.Remove(ProgramManager.frmActive);
+        ProgramManager.frmActive = null;
+        ProgramManager.frmActive = ProgramManager.frmMetro;
+        ProgramManager.frmActive.TopLevel = false;
+        contentPanel.Controls.Add(ProgramManager.frmActive);
+        ProgramManager.frmActive.Show();
     }
     /// <summary>
     /// Detects mouse press and moves window with mouse pointer
@@ -188,7 +189,7 @@ public sealed partial class MainForm : Form
     void ButtonMouseEnter(object sender, EventArgs e)
     {
         // Writes straight to the label instead of calling SetStatusText; the effect is the same.
-        statusLabel.Text = localization.Translate(StringLookup.DecodeString(309961934));
+        statusLabel.Text = localization.getString(StringLookup.DecodeString(309961934));
     }
     /// <summary>
     /// Clears the status line
@@ -206,7 +207,7 @@ public sealed partial class MainForm : Form
     /// <param name="e"></param>
     void MouseEnterConfigurationButton(object sender, EventArgs e)
     {
-        statusLabel.Text = localization.Translate(StringLookup.DecodeString(309961980));
+        statusLabel.Text = localization.getString(StringLookup.DecodeString(309961980));
     }
     /// <summary>
     /// Clears the status line
@@ -226,13 +227,13 @@ public sealed partial class MainForm : Form
     {
         // The session data is assigned before the page is shown, so the page appears with the
         // current session's values.
-        AppContext.GetFirstPage().Data = AppContext.GetSession().FirstPageData;
-        contentPanel.Controls.Remove(AppContext.GetCurrentPage());
-        AppContext.SetCurrentPage(null);
-        AppContext.SetCurrentPage(AppContext.GetFirstPage());
-        AppContext.GetCurrentPage().TopLevel = false;
-        contentPanel.Controls.Add(AppContext.GetCurrentPage());
-        AppContext.GetCurrentPage().Show();
+        ProgramManager.frmDVD.DvdMedia = ProgramManager.Settings.dvd;
+        contentPanel.Controls.Remove(ProgramManager.frmActive);
+        ProgramManager.frmActive = null;
+        ProgramManager.frmActive = ProgramManager.frmDVD;
+        ProgramManager.frmActive.TopLevel = false;
+        contentPanel.Controls.Add(ProgramManager.frmActive);
+        ProgramManager.frmActive.Show();
         logoutButton.Visible = true;
     }
     /// <summary>
@@ -242,13 +243,13 @@ public sealed partial class MainForm : Form
     /// <param name="e"></param>
     void CylinderRoboPrinterLabelClick(object sender, EventArgs e)
     {
-        AppContext.GetSecondPage().Data = AppContext.GetSession().SecondPageData;
-        contentPanel.Controls.Remove(AppContext.GetCurrentPage());
-        AppContext.SetCurrentPage(null);
-        AppContext.SetCurrentPage(AppContext.GetSecondPage());
-        AppContext.GetCurrentPage().TopLevel = false;
-        contentPanel.Controls.Add(AppContext.GetCurrentPage());
-        AppContext.GetCurrentPage().Show();
+        ProgramManager.frmCD.CdMedia = ProgramManager.Settings.cd;
+        contentPanel.Controls.Remove(ProgramManager.frmActive);
+        ProgramManager.frmActive = null;
+        ProgramManager.frmActive = ProgramManager.frmCD;
+        ProgramManager.frmActive.TopLevel = false;
+        contentPanel.Controls.Add(ProgramManager.frmActive);
+        ProgramManager.frmActive.Show();
         logoutButton.Visible = true;
     }
     /// <summary>
@@ -258,13 +259,13 @@ public sealed partial class MainForm : Form
     /// <param name="e"></param>
     void InvoiceHistoryLinkClicked(object sender, EventArgs e)
     {
-        AppContext.GetThirdPage().Data = AppContext.GetSession().ThirdPageData;
-        contentPanel.Controls.Remove(AppContext.GetCurrentPage());
-        AppContext.SetCurrentPage(null);
-        AppContext.SetCurrentPage(AppContext.GetThirdPage());
-        AppContext.GetCurrentPage().TopLevel = false;
-        contentPanel.Controls.Add(AppContext.GetCurrentPage());
-        AppContext.GetCurrentPage().Show();
+        ProgramManager.frmBluray.Settings = ProgramManager.Settings.bd;
+        contentPanel.Controls.Remove(ProgramManager.frmActive);
+        ProgramManager.frmActive = null;
+        ProgramManager.frmActive = ProgramManager.frmBluray;
+        ProgramManager.frmActive.TopLevel = false;
+        contentPanel.Controls.Add(ProgramManager.frmActive);
+        ProgramManager.frmActive.Show();
         logoutButton.Visible = true;
     }
     /// <summary>
@@ -276,23 +277,23 @@ public sealed partial class MainForm : Form
     {
         // Pages are compared by Name, so the work page is released only when it is the page on
         // screen at logout.
-        if (AppContext.GetCurrentPage().Name == AppContext.GetWorkPage().Name)
+        if (ProgramManager.frmActive.Name == ProgramManager.frmVideo.Name)
         {
-            AppContext.GetWorkPage().Release();
+            ProgramManager.frmVideo.ClearDocument();
         }
         // The notice is sent only when the current page's title matches none of these five texts.
-        if (AppContext.GetCurrentPage().Text != StringLookup.DecodeString(309965575) && AppContext.GetCurrentPage().Text != StringLookup.DecodeString(309965906) && AppContext.GetCurrentPage().Text != StringLookup.DecodeString(309965883) && AppContext.GetCurrentPage().Text != StringLookup.DecodeString(309961954) && AppContext.GetCurrentPage().Text != StringLookup.DecodeString(309968409))
+        if (ProgramManager.frmActive.Text != StringLookup.DecodeString(309965575) && ProgramManager.frmActive.Text != StringLookup.DecodeString(309965906) && ProgramManager.frmActive.Text != StringLookup.DecodeString(309965883) && ProgramManager.frmActive.Text != StringLookup.DecodeString(309961954) && ProgramManager.frmActive.Text != StringLookup.DecodeString(309968409))
         {
-            AppContext.Notify(StringLookup.DecodeString(309962592));
+            ProgramManager.sendStats(StringLookup.DecodeString(309962592));
         }
         // Every path through the logout steps ends on the start page with the logout button
         // hidden, the same state that the load steps produce.
-        contentPanel.Controls.Remove(AppContext.GetCurrentPage());
-        AppContext.SetCurrentPage(null);
-        AppContext.SetCurrentPage(AppContext.GetStartPage());
-        AppContext.GetCurrentPage().TopLevel = false;
-        contentPanel.Controls.Add(AppContext.GetCurrentPage());
-        AppContext.GetCurrentPage().Show();
+        contentPanel.Controls.Remove(ProgramManager.frmActive);
+        ProgramManager.frmActive = null;
+        ProgramManager.frmActive = ProgramManager.frmMetro;
+        ProgramManager.frmActive.TopLevel = false;
+        contentPanel.Controls.Add(ProgramManager.frmActive);
+        ProgramManager.frmActive.Show();
         // The button is shown again only by the three page links that set it visible.
         logoutButton.Visible = false;
     }
@@ -303,12 +304,12 @@ public sealed partial class MainForm : Form
     /// <param name="e"></param>
     void ManageInstallationLinkLinkClicked(object sender, EventArgs e)
     {
-        contentPanel.Controls.Remove(AppContext.GetCurrentPage());
-        AppContext.SetCurrentPage(null);
-        AppContext.SetCurrentPage(AppContext.GetWorkPage());
-        AppContext.GetCurrentPage().TopLevel = false;
-        contentPanel.Controls.Add(AppContext.GetCurrentPage());
-        AppContext.GetCurrentPage().Show();
+        contentPanel.Controls.Remove(ProgramManager.frmActive);
+        ProgramManager.frmActive = null;
+        ProgramManager.frmActive = ProgramManager.frmVideo;
+        ProgramManager.frmActive.TopLevel = false;
+        contentPanel.Controls.Add(ProgramManager.frmActive);
+        ProgramManager.frmActive.Show();
     }
     void PbDispensadorMouseDown(object sender, EventArgs e)
     {

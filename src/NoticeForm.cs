@@ -1,3 +1,4 @@
+using DruckStudio;
 public sealed class NoticeForm : System.Windows.Forms.Form {
   private System.ComponentModel.IContainer components;
   private System.Windows.Forms.WebBrowser browser; 
@@ -73,7 +74,7 @@ public sealed class NoticeForm : System.Windows.Forms.Form {
   }
   /// <summary>
   /// The page is rebuilt and reloaded every time the browser's visibility changes, both when shown
-  /// and when hidden, so the zj value is read afresh on each change.
+  /// and when hidden, so the VideoLink value is read afresh on each change.
   /// </summary>
   private void Browser_VisibleChanged(object sender, System.EventArgs e) {
     html = StringLookup.DecodeString(309962878); 
@@ -88,16 +89,16 @@ public sealed class NoticeForm : System.Windows.Forms.Form {
     html +=  StringLookup.DecodeString(309958235);
     html +=  StringLookup.DecodeString(309958217);
     html +=  StringLookup.DecodeString(309958268);
-    html +=  StringLookup.DecodeString(309958551)+AppContext.zj()+StringLookup.DecodeString(309958586);
+    html +=  StringLookup.DecodeString(309958551)+ProgramManager.VideoLink+StringLookup.DecodeString(309958586);
     html +=  StringLookup.DecodeString(309958644);
     html +=  StringLookup.DecodeString(309958651);
     html +=  StringLookup.DecodeString(309958633);
     browser.DocumentText = html; 
-    // The action button appears only while acl is true, and its caption comes from zl at that
-    // moment.
-    if (AppContext.acl()) {
+    // The action button appears only while DownloadLinkEnabled is true, and its caption comes from
+    // DownloadLinkText at that moment.
+    if (ProgramManager.DownloadLinkEnabled) {
       actionButton.Visible = true;
-      actionButton.Text = AppContext.zl(); 
+      actionButton.Text = ProgramManager.DownloadLinkText; 
     } else {
       actionButton.Visible = false;
     }
@@ -105,11 +106,10 @@ public sealed class NoticeForm : System.Windows.Forms.Form {
   private void ActionButton_Click(object sender, System.EventArgs e) {
     // Opens the stored link only when it is non-empty and starts with one of the two accepted
     // prefixes; any other value leaves the click with no effect.
-    if (AppContext.zk() != string.Empty && (AppContext.zk().StartsWith(StringLookup.DecodeString(309965168))||AppContext.zk().StartsWith(StringLookup.DecodeString(309965158)))) {
-      System.Diagnostics.Process.Start(AppContext.zk());
-      // After opening, the stored link is replaced by the zm value unless that is empty, in which
-      // case the same link is opened again on the next click.
-      if (AppContext.zm() != string.Empty) {AppContext.zk(AppContext.zm());}
+    if (ProgramManager.DownloadLink != string.Empty && (ProgramManager.DownloadLink.StartsWith(StringLookup.DecodeString(309965168))||ProgramManager.DownloadLink.StartsWith(StringLookup.DecodeString(309965158)))) {
+      System.Diagnostics.Process.Start(ProgramManager.DownloadLink);
+      // After opening, the download is counted under its statistics id unless that is empty.
+      if (ProgramManager.DownloadKID != string.Empty) {ProgramManager.sendStats(ProgramManager.DownloadKID);}
     }
   }
 }

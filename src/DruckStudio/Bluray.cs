@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.IO;
-using DruckStudio.Transform;
 
 namespace DruckStudio
 {
@@ -104,9 +103,8 @@ namespace DruckStudio
                             break;
                     }
                 }
-                // Index 0 throws if none of the first three resolutions was High, Low or Medium,
-                // because then nothing was added.
-                cbResolution.SelectedIndex = 0;  //set el default selecteditem;
+                if (cbResolution.Items.Count > 0)
+                    cbResolution.SelectedIndex = 0;  //set el default selecteditem;
             }
             
         }
@@ -203,7 +201,7 @@ namespace DruckStudio
 
         private void setStatustext(string text)
         {
-            ProgramManager.frmMain.setText(text);
+            ProgramManager.frmMain.SetStatusText(text);
         }
         #region partial pbBlueray events
 

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 namespace DruckStudio
 {
     /// <summary>
-    /// Start page, hosted inside frmMain.panel1 as a non-top-level form. The fixed tiles sit in the
+    /// Start page, hosted inside frmMain.contentPanel as a non-top-level form. The fixed tiles sit in the
     /// top row. Configurable tiles are named by row digit (2 or 3) and column digit (1–5): x = 35 +
     /// (column − 1) × 115 and y = 125 for row 2 or 241 for row 3. For example, btn34 is at (380,
     /// 241). Each lbl badge shares its button's top-left corner and is 16 px high.
@@ -174,8 +174,8 @@ namespace DruckStudio
                         // ProgramManager.ImagePath. Otherwise the tile keeps its designer image,
                         // which is none.
                         if (metroTile.imageName != String.Empty
-                            && File.Exists(ProgramManager.ImagePath + "\\" + metroTile.imageName))
-                            metroTileButton.Image = Image.FromFile(ProgramManager.ImagePath + "\\" + metroTile.imageName);
+                            && File.Exists(Path.Combine(ProgramManager.ImagePath, metroTile.imageName)))
+                            metroTileButton.Image = Image.FromFile(Path.Combine(ProgramManager.ImagePath, metroTile.imageName));
                         if (metroTile.imageAlign != String.Empty)
                             switch (metroTile.imageAlign)
                             {
@@ -213,81 +213,81 @@ namespace DruckStudio
         private void ibuttonDVD_MouseLeave(object sender, EventArgs e)
         {
             ibuttonDVD.Image = Localization.getImage("_DVD");
-            ProgramManager.frmMain.lblStatusbar.Text = "";
+            ProgramManager.frmMain.statusLabel.Text = "";
         }
 
         private void ibuttonDVD_MouseEnter(object sender, EventArgs e)
         {
             ibuttonDVD.Image = Localization.getImage("_DVD_h");
-            ProgramManager.frmMain.lblStatusbar.Text = this._loca.getString("main_7");
+            ProgramManager.frmMain.statusLabel.Text = this._loca.getString("main_7");
         }
 
         private void ibuttonCD_MouseLeave(object sender, EventArgs e)
         {
             iButtonCD.Image = Localization.getImage("_CD");
-            ProgramManager.frmMain.lblStatusbar.Text = "";
+            ProgramManager.frmMain.statusLabel.Text = "";
         }
 
         private void ibuttonCD_MouseEnter(object sender, EventArgs e)
         {
             iButtonCD.Image = Localization.getImage("_CD_h");
-            ProgramManager.frmMain.lblStatusbar.Text = this._loca.getString("main_8");
+            ProgramManager.frmMain.statusLabel.Text = this._loca.getString("main_8");
         }
 
         private void ibuttonBluray_MouseLeave(object sender, EventArgs e)
         {
             ibuttonBluray.Image = Localization.getImage("_bluray");
-            ProgramManager.frmMain.lblStatusbar.Text = "";
+            ProgramManager.frmMain.statusLabel.Text = "";
         }
 
         private void ibuttonBluray_MouseEnter(object sender, EventArgs e)
         {
             ibuttonBluray.Image = Localization.getImage("_bluray_h");
-            ProgramManager.frmMain.lblStatusbar.Text = this._loca.getString("main_9");
+            ProgramManager.frmMain.statusLabel.Text = this._loca.getString("main_9");
         }
 
         private void ibuttonDVD_Click(object sender, EventArgs e)
         {
             // The disc settings are reassigned on every visit, so the reused form always gets the
             // current ProgramManager.Settings entry.
-            ProgramManager.frmDVD.Settings = ProgramManager.Settings.dvd;
+            ProgramManager.frmDVD.DvdMedia = ProgramManager.Settings.dvd;
             // The shared workflow forms are reused, not recreated. The current page is removed
-            // from panel1 before the next one is added. TopLevel must be false before
+            // from contentPanel before the next one is added. TopLevel must be false before
             // Controls.Add, because Windows Forms refuses to add a top-level form as a child
             // control.
-            ProgramManager.frmMain.panel1.Controls.Remove(ProgramManager.frmActive);
+            ProgramManager.frmMain.contentPanel.Controls.Remove(ProgramManager.frmActive);
             ProgramManager.frmActive = null;
             ProgramManager.frmActive = ProgramManager.frmDVD;
             ProgramManager.frmActive.TopLevel = false;
-            ProgramManager.frmMain.panel1.Controls.Add(ProgramManager.frmActive);
+            ProgramManager.frmMain.contentPanel.Controls.Add(ProgramManager.frmActive);
             ProgramManager.frmActive.Show();
             // The home button is the way back to this page once another page replaces it in
-            // panel1.
-            ProgramManager.frmMain.btnHome.Visible = true;
+            // contentPanel.
+            ProgramManager.frmMain.logoutButton.Visible = true;
         }
 
         private void iButtonCD_Click(object sender, EventArgs e)
         {
-            ProgramManager.frmCD.Settings = ProgramManager.Settings.cd;
-            ProgramManager.frmMain.panel1.Controls.Remove(ProgramManager.frmActive);
+            ProgramManager.frmCD.CdMedia = ProgramManager.Settings.cd;
+            ProgramManager.frmMain.contentPanel.Controls.Remove(ProgramManager.frmActive);
             ProgramManager.frmActive = null;
             ProgramManager.frmActive = ProgramManager.frmCD;
             ProgramManager.frmActive.TopLevel = false;
-            ProgramManager.frmMain.panel1.Controls.Add(ProgramManager.frmActive);
+            ProgramManager.frmMain.contentPanel.Controls.Add(ProgramManager.frmActive);
             ProgramManager.frmActive.Show();
-            ProgramManager.frmMain.btnHome.Visible = true;
+            ProgramManager.frmMain.logoutButton.Visible = true;
         }
 
         private void ibuttonBluray_Click(object sender, EventArgs e)
         {
             ProgramManager.frmBluray.Settings = ProgramManager.Settings.bd;
-            ProgramManager.frmMain.panel1.Controls.Remove(ProgramManager.frmActive);
+            ProgramManager.frmMain.contentPanel.Controls.Remove(ProgramManager.frmActive);
             ProgramManager.frmActive = null;
             ProgramManager.frmActive = ProgramManager.frmBluray;
             ProgramManager.frmActive.TopLevel = false;
-            ProgramManager.frmMain.panel1.Controls.Add(ProgramManager.frmActive);
+            ProgramManager.frmMain.contentPanel.Controls.Add(ProgramManager.frmActive);
             ProgramManager.frmActive.Show();
-            ProgramManager.frmMain.btnHome.Visible = true;
+            ProgramManager.frmMain.logoutButton.Visible = true;
         }
 
         /*
@@ -348,24 +348,24 @@ namespace DruckStudio
 
         private void iButtonSettings_Click(object sender, EventArgs e)
         {
-            ProgramManager.frmMain.panel1.Controls.Remove(ProgramManager.frmActive);
+            ProgramManager.frmMain.contentPanel.Controls.Remove(ProgramManager.frmActive);
             ProgramManager.frmActive = null;
             ProgramManager.frmActive = ProgramManager.frmSettings;
             ProgramManager.frmActive.TopLevel = false;
-            ProgramManager.frmMain.panel1.Controls.Add(ProgramManager.frmActive);
+            ProgramManager.frmMain.contentPanel.Controls.Add(ProgramManager.frmActive);
             ProgramManager.frmActive.Show();
-            ProgramManager.frmMain.btnHome.Visible = true;
+            ProgramManager.frmMain.logoutButton.Visible = true;
         }
 
         private void iButtonInfo_Click(object sender, EventArgs e)
         {
-            ProgramManager.frmMain.panel1.Controls.Remove(ProgramManager.frmActive);
+            ProgramManager.frmMain.contentPanel.Controls.Remove(ProgramManager.frmActive);
             ProgramManager.frmActive = null;
             ProgramManager.frmActive = ProgramManager.frmInfo;
             ProgramManager.frmActive.TopLevel = false;
-            ProgramManager.frmMain.panel1.Controls.Add(ProgramManager.frmActive);
+            ProgramManager.frmMain.contentPanel.Controls.Add(ProgramManager.frmActive);
             ProgramManager.frmActive.Show();
-            ProgramManager.frmMain.btnHome.Visible = true;
+            ProgramManager.frmMain.logoutButton.Visible = true;
         }
 
         private void tileClick(int btnNo)
@@ -383,13 +383,13 @@ namespace DruckStudio
                 ProgramManager.DownloadLink = ProgramManager.MetroTileList[btnNo].videoDownloadButtonLink;
                 ProgramManager.DownloadLinkText = ProgramManager.MetroTileList[btnNo].videoDownloadButtonText;
                 ProgramManager.DownloadKID = ProgramManager.MetroTileList[btnNo].videoDownloadButtonKID;
-                ProgramManager.frmMain.panel1.Controls.Remove(ProgramManager.frmActive);
+                ProgramManager.frmMain.contentPanel.Controls.Remove(ProgramManager.frmActive);
                 ProgramManager.frmActive = null;
                 ProgramManager.frmActive = ProgramManager.frmVideo;
                 ProgramManager.frmActive.TopLevel = false;
-                ProgramManager.frmMain.panel1.Controls.Add(ProgramManager.frmActive);
+                ProgramManager.frmMain.contentPanel.Controls.Add(ProgramManager.frmActive);
                 ProgramManager.frmActive.Show();
-                ProgramManager.frmMain.btnHome.Visible = true;
+                ProgramManager.frmMain.logoutButton.Visible = true;
                 ProgramManager.sendStats(ProgramManager.MetroTileList[btnNo].linkKID);
             }
             else if (ProgramManager.MetroTileList[btnNo].linkValue != String.Empty
@@ -406,12 +406,12 @@ namespace DruckStudio
         {
             // Without hover text, the status bar is left as it was until MouseLeave clears it.
             if (ProgramManager.MetroTileList[btnNo].hovertextEnabled)
-                ProgramManager.frmMain.setText(ProgramManager.MetroTileList[btnNo].hovertextText);
+                ProgramManager.frmMain.SetStatusText(ProgramManager.MetroTileList[btnNo].hovertextText);
         }
 
         private void setStatustext(string text)
         {
-            ProgramManager.frmMain.setText(text);
+            ProgramManager.frmMain.SetStatusText(text);
         }
 
         private void btn21_Click(object sender, EventArgs e)

@@ -36,9 +36,9 @@ namespace DruckStudio
         {
             // The path is relative to the current working directory, not to the executable's
             // folder.
-            if (System.IO.File.Exists("l10n\\"+lang+".xml"))
+            if (System.IO.File.Exists(System.IO.Path.Combine("l10n", lang + ".xml")))
             {
-                XPathDocument LocaXML = new XPathDocument("l10n\\" + lang + ".xml");
+                XPathDocument LocaXML = new XPathDocument(System.IO.Path.Combine("l10n", lang + ".xml"));
                 XPathNavigator LocaNav = LocaXML.CreateNavigator();
 
                 if (LocaNav.MoveToFollowing("Strings", "") == true)

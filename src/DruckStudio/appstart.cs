@@ -1,5 +1,4 @@
 using DruckStudio.Objects;
-using DruckStudio.Transform;
 using System.Drawing.Printing;
 using System.Management;
 using System.Windows.Forms;
@@ -14,12 +13,12 @@ namespace DruckStudio
     {
         public static void Init()
         {
-            ProgramManager.frmDVD = new DVD();
-            ProgramManager.frmCD = new CD();
+            ProgramManager.frmDVD = new DvdLabelForm();
+            ProgramManager.frmCD = new CdLabelForm();
             ProgramManager.frmBluray = new Bluray();
             
             ProgramManager.frmSettings = new Settings();
-            ProgramManager.frmInfo = new Info();
+            ProgramManager.frmInfo = new AboutForm();
         }
     }
 }
