@@ -46,6 +46,7 @@ public sealed partial class CdLabelForm
 		this.PictureBox1.Size = new System.Drawing.Size(130, 130);
 		this.PictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 		this.PictureBox1.TabStop = false;
+		this.PictureBox1.Click += new System.EventHandler(this.PictureBox_Click);
 		// 
 		// CheckBox1
 		// 
@@ -66,6 +67,7 @@ public sealed partial class CdLabelForm
 		this.PictureBox2.Size = new System.Drawing.Size(130, 130);
 		this.PictureBox2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 		this.PictureBox2.TabStop = false;
+		this.PictureBox2.Click += new System.EventHandler(this.PictureBox_Click);
 		// 
 		// CheckBox2
 		// 
@@ -86,6 +88,7 @@ public sealed partial class CdLabelForm
 		this.PictureBox3.Size = new System.Drawing.Size(130, 130);
 		this.PictureBox3.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 		this.PictureBox3.TabStop = false;
+		this.PictureBox3.Click += new System.EventHandler(this.PictureBox_Click);
 		// 
 		// CheckBox3
 		// 
@@ -138,6 +141,7 @@ public sealed partial class CdLabelForm
 		this.ComboBox1.Location = new System.Drawing.Point(464, 71);
 		this.ComboBox1.Name = "ComboBox1";
 		this.ComboBox1.Size = new System.Drawing.Size(120, 21);
+		this.ComboBox1.SelectedIndexChanged += new System.EventHandler(this.ComboBox1_SelectedIndexChanged);
 		// 
 		// label6
 		// 
@@ -184,6 +188,7 @@ public sealed partial class CdLabelForm
 		this.button15.Size = new System.Drawing.Size(120, 45);
 		this.button15.Text = "Drucken";
 		this.button15.UseVisualStyleBackColor = false;
+		this.button15.Click += new System.EventHandler(this.button15_Click);
 		// 
 		// openFileDialog1
 		// 
@@ -192,6 +197,7 @@ public sealed partial class CdLabelForm
 		// print
 		// 
 		this.print.DocumentName = "doc";
+		this.print.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.print_PrintPage);
 		// 
 		// CdLabelForm
 		// 
@@ -219,6 +225,7 @@ public sealed partial class CdLabelForm
 		this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
 		this.Name = "CdLabelForm";
 		this.Text = "CD";
+		this.Load += new System.EventHandler(this.CdLabelForm_Load);
 		((System.ComponentModel.ISupportInitialize)(this.PictureBox1)).EndInit();
 		((System.ComponentModel.ISupportInitialize)(this.PictureBox2)).EndInit();
 		((System.ComponentModel.ISupportInitialize)(this.PictureBox3)).EndInit();

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using DruckStudio;
@@ -54,6 +55,10 @@ public sealed partial class CdLabelForm : Form
 	/// Starts false for every new form instance.
 	/// </summary>
 	private bool nodup = false;
+	/// <summary>
+	/// The picture that the running print job prints.
+	/// </summary>
+	private PictureBox page;
 	
 	public CdLabelForm()
 	{
@@ -61,6 +66,62 @@ public sealed partial class CdLabelForm : Form
 		// designer code creates them.
 		InitializeComponent();
 
+	}
+
+	private void CdLabelForm_Load(object sender, EventArgs e)
+	{
+		label2.Text = tools.getString("cd_2");
+		label3.Text = tools.getString("cd_3");
+		label4.Text = tools.getString("cd_4");
+		CheckBox1.Text = CheckBox2.Text = CheckBox3.Text = tools.getString("cd_1");
+		label5.Text = tools.getString("bd_1") + ":";
+		label6.Text = tools.getString("bd_12") + ":";
+		label7.Text = tools.getString("bd_13") + ":";
+		button15.Text = tools.getString("bd_14");
+		CoverPrint.listPrinters(print, ComboBox1, ComboBox2, tools);
+	}
+
+	private void ComboBox1_SelectedIndexChanged(object sender, EventArgs e)
+	{
+		CoverPrint.selectPrinter(print, ComboBox1, ComboBox3);
+	}
+
+	private void PictureBox_Click(object sender, EventArgs e)
+	{
+		if (openFileDialog1.ShowDialog() == DialogResult.OK)
+		{
+			((PictureBox)sender).ImageLocation = openFileDialog1.FileName;
+		}
+	}
+
+	/// <summary>
+	/// Prints each ticked picture on a page of its own, one print job each.
+	/// </summary>
+	private void button15_Click(object sender, EventArgs e)
+	{
+		PictureBox[] pictures = { PictureBox1, PictureBox2, PictureBox3 };
+		CheckBox[] ticks = { CheckBox1, CheckBox2, CheckBox3 };
+		bool printed = false;
+		CoverPrint.applySettings(print, ComboBox2, ComboBox3, tools);
+		for (int i = 0; i < pictures.Length; i++)
+		{
+			if (ticks[i].Checked && pictures[i].ImageLocation != null)
+			{
+				page = pictures[i];
+				print.DocumentName = Path.GetFileNameWithoutExtension(page.ImageLocation);
+				print.Print();
+				printed = true;
+			}
+		}
+		if (!printed)
+		{
+			MessageBox.Show(tools.getString("cd_5"));
+		}
+	}
+
+	private void print_PrintPage(object sender, PrintPageEventArgs e)
+	{
+		CoverPrint.drawCover(e.Graphics, page.Image, CdMedia);
 	}
 
 	/// <summary>

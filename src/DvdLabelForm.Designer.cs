@@ -27,6 +27,7 @@ public sealed partial class DvdLabelForm
 		this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 		this.pictureBox1.TabIndex = 1;
 		this.pictureBox1.TabStop = false;
+		this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click);
 		// 
 		// label2
 		// 
@@ -54,6 +55,7 @@ public sealed partial class DvdLabelForm
 		this.comboBox5.Name = "comboBox5";
 		this.comboBox5.Size = new System.Drawing.Size(120, 21);
 		this.comboBox5.TabIndex = 2;
+		this.comboBox5.SelectedIndexChanged += new System.EventHandler(this.comboBox5_SelectedIndexChanged);
 		// 
 		// label4
 		// 
@@ -103,6 +105,7 @@ public sealed partial class DvdLabelForm
 		this.button11.TabIndex = 5;
 		this.button11.Text = "Drucken";
 		this.button11.UseVisualStyleBackColor = false;
+		this.button11.Click += new System.EventHandler(this.button11_Click);
 		// 
 		// openFileDialog1
 		// 
@@ -111,6 +114,7 @@ public sealed partial class DvdLabelForm
 		// printDocument
 		// 
 		this.printDocument.DocumentName = "doc";
+		this.printDocument.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printDocument_PrintPage);
 		// 
 		// DvdLabelForm
 		// 
@@ -130,6 +134,7 @@ public sealed partial class DvdLabelForm
 		this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
 		this.Name = "DvdLabelForm";
 		this.Text = "DVD";
+		this.Load += new System.EventHandler(this.DvdLabelForm_Load);
 		((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
 		this.ResumeLayout(false);
 		this.PerformLayout();

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using DruckStudio;
@@ -47,6 +48,48 @@ public sealed partial class DvdLabelForm : Form
 		// Creates every designer control, so no field from the Designervorgaben region may be used
 		// before this call.
 		InitializeComponent();
+	}
+
+	private void DvdLabelForm_Load(object sender, EventArgs e)
+	{
+		label3.Text = tools.getString("bd_1") + ":";
+		label4.Text = tools.getString("bd_12") + ":";
+		label9.Text = tools.getString("bd_13") + ":";
+		button11.Text = tools.getString("bd_14");
+		CoverPrint.listPrinters(printDocument, comboBox5, comboBoxquali, tools);
+	}
+
+	private void comboBox5_SelectedIndexChanged(object sender, EventArgs e)
+	{
+		CoverPrint.selectPrinter(printDocument, comboBox5, comboBox6);
+	}
+
+	private void pictureBox1_Click(object sender, EventArgs e)
+	{
+		if (openFileDialog1.ShowDialog() == DialogResult.OK)
+		{
+			pictureBox1.ImageLocation = openFileDialog1.FileName;
+		}
+	}
+
+	/// <summary>
+	/// Only a chosen picture can be printed; the document is named after its file.
+	/// </summary>
+	private void button11_Click(object sender, EventArgs e)
+	{
+		if (pictureBox1.ImageLocation == null)
+		{
+			MessageBox.Show(tools.getString("bd_11"));
+			return;
+		}
+		CoverPrint.applySettings(printDocument, comboBoxquali, comboBox6, tools);
+		printDocument.DocumentName = Path.GetFileNameWithoutExtension(pictureBox1.ImageLocation);
+		printDocument.Print();
+	}
+
+	private void printDocument_PrintPage(object sender, PrintPageEventArgs e)
+	{
+		CoverPrint.drawCover(e.Graphics, pictureBox1.Image, DvdMedia);
 	}
 
 	/// <summary>

@@ -20,6 +20,11 @@ namespace CoverPrinter.Tests
         protected readonly string SettingsFile;
         private readonly List<Timer> _timers = new List<Timer>();
 
+        /// <summary>
+        /// How many message boxes AnswerDialogs has answered.
+        /// </summary>
+        protected int Answered;
+
         protected ProgramTest()
         {
             string home = Path.Combine(Path.GetTempPath(), "CoverPrinter.Tests", Guid.NewGuid().ToString("N"));
@@ -65,7 +70,10 @@ namespace CoverPrinter.Tests
             timer.Tick += delegate
             {
                 foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                {
                     dialog.DialogResult = answer;
+                    Answered++;
+                }
             };
             timer.Start();
             _timers.Add(timer);
