@@ -142,10 +142,17 @@ namespace DruckStudio
                             property.SetValue(metroTile, Convert.ChangeType(value.InnerText, property.PropertyType, CultureInfo.InvariantCulture));
                     }
                     MetroTileList[int.Parse(tile.GetAttribute("id"))] = metroTile;
+                    // A missing image leaves the tile without one (FrmMetro checks the file).
                     if (metroTile.imageEnabled && !string.IsNullOrEmpty(metroTile.imageName))
                     {
-                        Directory.CreateDirectory(ImagePath);
-                        client.DownloadFile(_updateLink + "/img/" + metroTile.imageName, Path.Combine(ImagePath, metroTile.imageName));
+                        try
+                        {
+                            Directory.CreateDirectory(ImagePath);
+                            client.DownloadFile(_updateLink + "/img/" + metroTile.imageName, Path.Combine(ImagePath, metroTile.imageName));
+                        }
+                        catch (WebException)
+                        {
+                        }
                     }
                 }
             }

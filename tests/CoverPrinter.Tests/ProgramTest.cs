@@ -37,7 +37,8 @@ namespace CoverPrinter.Tests
         }
 
         /// <summary>
-        /// The program as the splash leaves it once the language is chosen and consent given.
+        /// The program as the splash leaves it once the language is chosen and consent given;
+        /// the start page has online tiles when a test's server answers them.
         /// </summary>
         protected static void StartMainWindow()
         {
@@ -45,6 +46,7 @@ namespace CoverPrinter.Tests
             ProgramManager.Language = "en";
             ProgramManager.initLanguage();
             ProgramManager.initForms();
+            ProgramManager.initMetro();
             ProgramManager.frmMain.Show();
         }
 
@@ -79,7 +81,7 @@ namespace CoverPrinter.Tests
             _timers.Add(timer);
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             _timers.ForEach(t => t.Dispose());
             foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
