@@ -79,7 +79,6 @@ namespace DruckStudio
         public static void saveSettings()
         {
             Settings.Language = Language;
-            Directory.CreateDirectory(UserFolder);
             new XMLSerializer<UserSettings>().Save(SettingsFile, Settings);
         }
 
