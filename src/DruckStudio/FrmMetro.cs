@@ -131,76 +131,76 @@ namespace DruckStudio
                         case "TopRight": metroTileButton.TextAlign = ContentAlignment.TopRight; break;
                         default: metroTileButton.TextAlign = ContentAlignment.MiddleCenter; break;
                     }
-                    if (metroTile.textFontColor != String.Empty)
-                    {
-                        var col = metroTile.textFontColor;
-                        // Only the "#RRGGBB" form is parsed. Anything else, such as "#FFF" or
-                        // "red", falls back to white text.
-                        if (col.StartsWith("#") && col.Length == 7)
-                            metroTileButton.ForeColor = ColorTranslator.FromHtml(col);
-                        else
-                            metroTileButton.ForeColor = Color.White;
-                    }
-                    if (metroTile.backgroundEnabled && metroTile.backgroundColor != String.Empty)
-                    {
-                        var col = metroTile.backgroundColor;
-                        // Same seven-character rule as the text colour; other values fall back to
-                        // black.
-                        if (col.StartsWith("#") && col.Length == 7)
-                            metroTileButton.BackColor = ColorTranslator.FromHtml(col);
-                        else
-                            metroTileButton.BackColor = Color.Black;
-                    }
-                    if (metroTile.borderEnabled)
-                    {
-                        if (metroTile.borderColor != String.Empty)
-                        {
-                            var col = metroTile.borderColor;
-                            // Same rule; other values fall back to DimGray.
-                            if (col.StartsWith("#") && col.Length == 7)
-                                metroTileButton.FlatAppearance.BorderColor = ColorTranslator.FromHtml(col);
-                            else
-                                metroTileButton.FlatAppearance.BorderColor = Color.DimGray;
-                        }
-                        // Negative sizes are skipped, since FlatAppearance.BorderSize rejects
-                        // values below zero. The value also sets the "on" state used by
-                        // borderBlinking.
-                        if (metroTile.borderSize >= 0)
-                            metroTileButton.FlatAppearance.BorderSize = metroTile.borderSize;
-                    }
-                    if (metroTile.imageEnabled)
-                    {
-                        // The image is loaded only when the file exists under
-                        // ProgramManager.ImagePath. Otherwise the tile keeps its designer image,
-                        // which is none.
-                        if (metroTile.imageName != String.Empty
-                            && File.Exists(Path.Combine(ProgramManager.ImagePath, metroTile.imageName)))
-                            metroTileButton.Image = Image.FromFile(Path.Combine(ProgramManager.ImagePath, metroTile.imageName));
-                        if (metroTile.imageAlign != String.Empty)
-                            switch (metroTile.imageAlign)
-                            {
-                                case "BottomCenter": metroTileButton.ImageAlign = ContentAlignment.BottomCenter; break;
-                                case "BottomLeft": metroTileButton.ImageAlign = ContentAlignment.BottomLeft; break;
-                                case "BottomRight": metroTileButton.ImageAlign = ContentAlignment.BottomRight; break;
-                                case "MiddleCenter": metroTileButton.ImageAlign = ContentAlignment.MiddleCenter; break;
-                                case "MiddleLeft": metroTileButton.ImageAlign = ContentAlignment.MiddleLeft; break;
-                                case "MiddleRight": metroTileButton.ImageAlign = ContentAlignment.MiddleRight; break;
-                                case "TopCenter": metroTileButton.ImageAlign = ContentAlignment.TopCenter; break;
-                                case "TopLeft": metroTileButton.ImageAlign = ContentAlignment.TopLeft; break;
-                                case "TopRight": metroTileButton.ImageAlign = ContentAlignment.TopRight; break;
-                                default: metroTileButton.ImageAlign = ContentAlignment.MiddleCenter; break;
-                            }
-                    }
-                    // Overrides the Enabled = true set at the top. A tile without a link still
-                    // shows its styling but cannot be clicked or trigger the click handler.
-                    if (metroTile.linkEnabled)
-                    {
-                        metroTileButton.Enabled = true;
-                    }
+                }
+                if (metroTile.textFontColor != String.Empty)
+                {
+                    var col = metroTile.textFontColor;
+                    // Only the "#RRGGBB" form is parsed. Anything else, such as "#FFF" or
+                    // "red", falls back to white text.
+                    if (col.StartsWith("#") && col.Length == 7)
+                        metroTileButton.ForeColor = ColorTranslator.FromHtml(col);
                     else
+                        metroTileButton.ForeColor = Color.White;
+                }
+                if (metroTile.backgroundEnabled && metroTile.backgroundColor != String.Empty)
+                {
+                    var col = metroTile.backgroundColor;
+                    // Same seven-character rule as the text colour; other values fall back to
+                    // black.
+                    if (col.StartsWith("#") && col.Length == 7)
+                        metroTileButton.BackColor = ColorTranslator.FromHtml(col);
+                    else
+                        metroTileButton.BackColor = Color.Black;
+                }
+                if (metroTile.borderEnabled)
+                {
+                    if (metroTile.borderColor != String.Empty)
                     {
-                        metroTileButton.Enabled = false;
+                        var col = metroTile.borderColor;
+                        // Same rule; other values fall back to DimGray.
+                        if (col.StartsWith("#") && col.Length == 7)
+                            metroTileButton.FlatAppearance.BorderColor = ColorTranslator.FromHtml(col);
+                        else
+                            metroTileButton.FlatAppearance.BorderColor = Color.DimGray;
                     }
+                    // Negative sizes are skipped, since FlatAppearance.BorderSize rejects
+                    // values below zero. The value also sets the "on" state used by
+                    // borderBlinking.
+                    if (metroTile.borderSize >= 0)
+                        metroTileButton.FlatAppearance.BorderSize = metroTile.borderSize;
+                }
+                if (metroTile.imageEnabled)
+                {
+                    // The image is loaded only when the file exists under
+                    // ProgramManager.ImagePath. Otherwise the tile keeps its designer image,
+                    // which is none.
+                    if (metroTile.imageName != String.Empty
+                        && File.Exists(Path.Combine(ProgramManager.ImagePath, metroTile.imageName)))
+                        metroTileButton.Image = Image.FromFile(Path.Combine(ProgramManager.ImagePath, metroTile.imageName));
+                    if (metroTile.imageAlign != String.Empty)
+                        switch (metroTile.imageAlign)
+                        {
+                            case "BottomCenter": metroTileButton.ImageAlign = ContentAlignment.BottomCenter; break;
+                            case "BottomLeft": metroTileButton.ImageAlign = ContentAlignment.BottomLeft; break;
+                            case "BottomRight": metroTileButton.ImageAlign = ContentAlignment.BottomRight; break;
+                            case "MiddleCenter": metroTileButton.ImageAlign = ContentAlignment.MiddleCenter; break;
+                            case "MiddleLeft": metroTileButton.ImageAlign = ContentAlignment.MiddleLeft; break;
+                            case "MiddleRight": metroTileButton.ImageAlign = ContentAlignment.MiddleRight; break;
+                            case "TopCenter": metroTileButton.ImageAlign = ContentAlignment.TopCenter; break;
+                            case "TopLeft": metroTileButton.ImageAlign = ContentAlignment.TopLeft; break;
+                            case "TopRight": metroTileButton.ImageAlign = ContentAlignment.TopRight; break;
+                            default: metroTileButton.ImageAlign = ContentAlignment.MiddleCenter; break;
+                        }
+                }
+                // Overrides the Enabled = true set at the top. A tile without a link still
+                // shows its styling but cannot be clicked or trigger the click handler.
+                if (metroTile.linkEnabled)
+                {
+                    metroTileButton.Enabled = true;
+                }
+                else
+                {
+                    metroTileButton.Enabled = false;
                 }
             }
         }
@@ -333,10 +333,10 @@ namespace DruckStudio
             if (metroTileButton is Button)
             {
                 // Toggles between no border and the configured borderSize on each 700 ms tick. A
-                // tile whose borderSize is 0 shows no visible blink. The indexer cannot miss here,
-                // because tileID comes from iterating the same dictionary.
+                // tile whose borderSize is 0 or negative shows no visible blink. The indexer cannot
+                // miss here, because tileID comes from iterating the same dictionary.
                 if (metroTileButton.FlatAppearance.BorderSize == 0)
-                    metroTileButton.FlatAppearance.BorderSize = ProgramManager.MetroTileList[tileID].borderSize;
+                    metroTileButton.FlatAppearance.BorderSize = Math.Max(0, ProgramManager.MetroTileList[tileID].borderSize);
                 else
                     metroTileButton.FlatAppearance.BorderSize = 0;
             }

@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -20,8 +21,8 @@ namespace CoverPrinter.Tests
     <linkEnabled>true</linkEnabled><linkTarget>video</linkTarget><linkValue>http://host/video</linkValue><linkKID>K21</linkKID>
     <videoDownloadButtonEnabled>true</videoDownloadButtonEnabled><videoDownloadButtonText>Get it</videoDownloadButtonText>
     <videoDownloadButtonLink>http://host/file</videoDownloadButtonLink><videoDownloadButtonKID>D21</videoDownloadButtonKID></tile>
-  <tile id=""32""><textValue>Soon</textValue><textFontName /><textFontAlign>TopLeft</textFontAlign><textFontColor>red</textFontColor>
-    <imageEnabled>false</imageEnabled><linkEnabled>false</linkEnabled><linkValue /></tile>
+  <tile id=""32""><textValue>Soon</textValue><textFontName /><textFontAlign /><textFontColor>red</textFontColor>
+    <borderEnabled>true</borderEnabled><borderSize>-2</borderSize><borderColor /><borderBlinking>true</borderBlinking><imageEnabled>false</imageEnabled><linkEnabled>false</linkEnabled><linkValue /></tile>
 </tiles>";
 
         private const string Release = "<update><version>{0}</version><force>{1}</force><notice>News</notice><url>http://127.0.0.1:8797/files/setup.exe</url></update>";
@@ -89,6 +90,9 @@ namespace CoverPrinter.Tests
             Assert.False(soon.Enabled);
             Assert.Equal(Color.White.ToArgb(), soon.ForeColor.ToArgb());
             Assert.False(ProgramManager.frmMetro.Controls["lbl32"].Visible);
+            Stopwatch blinking = Stopwatch.StartNew();
+            PumpUntil(() => blinking.ElapsedMilliseconds > 1600);
+            Assert.Equal(0, soon.FlatAppearance.BorderSize);
         }
 
         [Fact]
