@@ -75,14 +75,14 @@ namespace DruckStudio
             }
             cbResolution.DisplayMember = "Kind";
             // Resolutions are read only for the printer chosen when the form loads. Picking
-            // another printer later refreshes the paper trays but not this list.
+            // another printer later refreshes the paper trays but not this list; a chosen
+            // quality is applied as that printer's resolution of the same kind.
             if (pdBD.PrinterSettings.PrinterResolutions.Count > 0)
             {
                 PrinterResolution resolution;
                 // Only the first three resolutions are read, and only the High, Low and Medium
-                // kinds are listed. If a skipped kind comes first, list positions stop lining up
-                // with PrinterResolutions, and the handler at line 190 maps the selected index
-                // back by position.
+                // kinds are listed, so list positions need not line up with PrinterResolutions;
+                // selectedResolution maps the chosen entry back by its kind.
                 for (int i = 0; i < 3 && i < pdBD.PrinterSettings.PrinterResolutions.Count; i++)
                 {
                     resolution = pdBD.PrinterSettings.PrinterResolutions[i];
@@ -131,18 +131,19 @@ namespace DruckStudio
             e.Graphics.PageUnit = GraphicsUnit.Millimeter;
             // Settings values are millimetre strings parsed with Int32.Parse, so a decimal or
             // empty value throws here during printing. The image sits 0.3 mm inside the frame on
-            // each side, so the frame at line 146 is 0.6 mm larger than the image in both
+            // each side, so the frame below is 0.6 mm larger than the image in both
             // directions.
             e.Graphics.DrawImage(pbBluray.Image, Int32.Parse(Settings.Left) + 0.3f, Int32.Parse(Settings.Top) + 0.3f, Int32.Parse(Settings.Width), Int32.Parse(Settings.Height));
             // The dashed frame is the cutting line. With Left=10, Top=10, Width=148, Height=130,
             // the image covers 10.3..158.3 mm and the frame covers 10..158.6 mm.
             e.Graphics.DrawRectangle(redPen, Int32.Parse(Settings.Left), Int32.Parse(Settings.Top), Int32.Parse(Settings.Width) + 0.6f, Int32.Parse(Settings.Height) + 0.6f);
+            redPen.Dispose();
         }
 
         /// <summary>
         /// Rebuilds the tray list for the printer currently set on pdBD. The box is disabled when
-        /// that printer reports no trays. List positions match PaperSources, which lines 198 and
-        /// 356 rely on.
+        /// that printer reports no trays. List positions match PaperSources, which
+        /// cbPapersource_SelectedIndexChanged and btnPrint_MouseClick rely on.
         /// </summary>
         private void refresh_PaperSource()
         {
@@ -187,8 +188,20 @@ namespace DruckStudio
         {
             if (cbResolution.SelectedIndex != -1)
             {
-                pdBD.DefaultPageSettings.PrinterResolution = pdBD.PrinterSettings.PrinterResolutions[cbResolution.SelectedIndex];
+                pdBD.DefaultPageSettings.PrinterResolution = selectedResolution();
             }
+        }
+
+        /// <summary>
+        /// The current printer's resolution of the kind chosen in the quality list; the page keeps
+        /// its resolution when that printer has none of this kind.
+        /// </summary>
+        private PrinterResolution selectedResolution()
+        {
+            foreach (PrinterResolution resolution in pdBD.PrinterSettings.PrinterResolutions)
+                if (CoverPrint.qualityName(resolution.Kind, _loca) == cbResolution.SelectedItem.ToString())
+                    return resolution;
+            return pdBD.DefaultPageSettings.PrinterResolution;
         }
 
         private void cbPapersource_SelectedIndexChanged(object sender, EventArgs e)
@@ -372,7 +385,7 @@ namespace DruckStudio
                         }
                         if (cbResolution.SelectedIndex != -1)
                         {
-                            pdBD.DefaultPageSettings.PrinterResolution = pdBD.PrinterSettings.PrinterResolutions[cbResolution.SelectedIndex];
+                            pdBD.DefaultPageSettings.PrinterResolution = selectedResolution();
                         }
 
                         pdBD.Print();
@@ -391,8 +404,8 @@ namespace DruckStudio
 
         private void Bluray_DragEnter(object sender, DragEventArgs e)
         {
-            // Link is offered for file drops only. Line 385 also checks that the drop lands on the
-            // picture box.
+            // Link is offered for file drops only. Bluray_DragDrop also checks that the drop lands
+            // on the picture box.
             if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 e.Effect = DragDropEffects.Link;
             else

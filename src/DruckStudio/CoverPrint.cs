@@ -69,7 +69,7 @@ namespace DruckStudio
             }
         }
 
-        private static string qualityName(PrinterResolutionKind kind, Localization loca)
+        public static string qualityName(PrinterResolutionKind kind, Localization loca)
         {
             switch (kind)
             {
@@ -92,6 +92,7 @@ namespace DruckStudio
             graphics.PageUnit = GraphicsUnit.Millimeter;
             graphics.DrawImage(image, Int32.Parse(medium.Left) + 0.3f, Int32.Parse(medium.Top) + 0.3f, Int32.Parse(medium.Width), Int32.Parse(medium.Height));
             graphics.DrawRectangle(pen, Int32.Parse(medium.Left), Int32.Parse(medium.Top), Int32.Parse(medium.Width) + 0.6f, Int32.Parse(medium.Height) + 0.6f);
+            pen.Dispose();
         }
     }
 }
