@@ -186,7 +186,9 @@ namespace DruckStudio
                 bytesIn = double.Parse(e.BytesReceived.ToString());
                 totalBytes = double.Parse(e.TotalBytesToReceive.ToString());
                 percentage = bytesIn / totalBytes * 100;
-                _pb.Value = int.Parse(Math.Truncate(percentage).ToString());
+                // Without a content length the total is -1, and the bar keeps its value.
+                if (totalBytes > 0)
+                    _pb.Value = int.Parse(Math.Truncate(percentage).ToString());
             });
         }
 
@@ -197,7 +199,7 @@ namespace DruckStudio
                 _pb.Value = 100;
             });
             string path = Path.Combine(Path.GetTempPath(), "Druckstudio_Update.exe");
-            if (File.Exists(path))
+            if (e.Error == null && !e.Cancelled && File.Exists(path))
             {
                 System.Diagnostics.Process.Start(path);
                 Application.Exit();
