@@ -264,7 +264,7 @@ public sealed class AboutForm : System.Windows.Forms.Form {
     ownerCaption.Text = strings.getString(StringLookup.DecodeString(309967480))+StringLookup.DecodeString(309966466);
     licenseCaption.Text = strings.getString(StringLookup.DecodeString(309967471))+StringLookup.DecodeString(309966466);
     whatsNewCaption.Text = strings.getString(StringLookup.DecodeString(309967762))+StringLookup.DecodeString(309966466);
-    eulaText.Text = strings.getString(StringLookup.DecodeString(309967745));
+    EulaButton_Click(this, System.EventArgs.Empty);
     toolInfoButton.Text = strings.getString(StringLookup.DecodeString(309967796)); 
     eulaButton.Text = strings.getString(StringLookup.DecodeString(309967802)); 
   }

@@ -1,5 +1,5 @@
 /// <summary>
-/// Holds up to three images and a position; only the one-image constructor creates the marker.
+/// Holds up to three images and a position, with a marker at that position.
 /// </summary>
 internal sealed class ImageTile {
   private System.Drawing.Image primaryImage; 
@@ -25,13 +25,13 @@ internal sealed class ImageTile {
     marker.Height=height;
     marker.Show();
   }
-  public ImageTile(System.Drawing.Image image, System.Drawing.Image secondImage, int x, int y) {
+  public ImageTile(System.Drawing.Image image, System.Drawing.Image secondImage, int x, int y) : this(image, x, y) {
     primaryImage=image;
     secondaryImage=secondImage;
     left=x;
     top=y;
   }
-  public ImageTile(System.Drawing.Image image, System.Drawing.Image secondImage, System.Drawing.Image thirdImage, int x, int y) {
+  public ImageTile(System.Drawing.Image image, System.Drawing.Image secondImage, System.Drawing.Image thirdImage, int x, int y) : this(image, x, y) {
     primaryImage=image;
     secondaryImage=secondImage;
     tertiaryImage=thirdImage;
@@ -39,8 +39,7 @@ internal sealed class ImageTile {
     top=y;
   }
   /// <summary>
-  /// These call the marker directly, so on a tile built with two or three images they throw
-  /// NullReferenceException because no marker exists.
+  /// These call the marker directly; every constructor creates it.
   /// </summary>
   public void ShowMarker() {
     marker.Show();

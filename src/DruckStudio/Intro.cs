@@ -50,14 +50,15 @@ namespace DruckStudio
                 //init
                 try
                 {
-                    // On failure Application.Exit only posts the exit, so execution continues
-                    // below this catch with whatever state init left behind.
+                    // On failure Application.Exit only posts the exit, so the startup returns
+                    // here instead of going on with whatever state init left behind.
                     ProgramManager.init();
                 }
                 catch (Exception ea)
                 {
                     MessageBox.Show(ea.Message, "Error");
                     Application.Exit();
+                    return;
                 }
                 
                 //get localization
@@ -136,6 +137,7 @@ namespace DruckStudio
             {
                 MessageBox.Show(ea.Message, "Error");
                 Application.Exit();
+                return;
             }
             
             _loca = ProgramManager.Localization;

@@ -28,6 +28,7 @@ namespace DruckStudio
                 XmlReaderSettings readerSettings = new XmlReaderSettings();
                 readerSettings.DtdProcessing = DtdProcessing.Prohibit;
                 readerSettings.XmlResolver = null;
+                readerSettings.CloseInput = true;
                 using (XmlReader reader = XmlReader.Create(inputStream, readerSettings))
                 {
                     t = (T)serializer.Deserialize(reader);
