@@ -11,7 +11,7 @@ public sealed partial class MainForm : Form
     PictureBox minimize;
     public Label statusLabel;
     public Panel contentPanel;
-    internal Button logoutButton;
+    internal Button homeButton;
     /// <summary>
     /// Disposes resources used by the form
     /// </summary>
@@ -35,7 +35,7 @@ public sealed partial class MainForm : Form
         statusLabel = new Label();
         minimize = new PictureBox();
         close = new PictureBox();
-        logoutButton = new Button();
+        homeButton = new Button();
         ((System.ComponentModel.ISupportInitialize)(minimize)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(close)).BeginInit();
         SuspendLayout();
@@ -91,21 +91,21 @@ public sealed partial class MainForm : Form
         close.MouseLeave += IconCloseMouseLeave;
         close.Click += new EventHandler(CloseletteringPanel);
         close.MouseEnter += IconCloseMouseEnter;
-        logoutButton.BackColor = Color.Firebrick;
-        logoutButton.Cursor = Cursors.Hand;
-        logoutButton.FlatAppearance.BorderSize = 0;
-        logoutButton.FlatStyle = FlatStyle.Flat;
-        logoutButton.Font = new Font(StringLookup.DecodeString(309966760), 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-        logoutButton.ForeColor = Color.White;
-        logoutButton.Location = new Point(181, 1);
-        logoutButton.Name = StringLookup.DecodeString(309961845);
-        logoutButton.Size = new Size(120, 37);
-        logoutButton.TabIndex = 10;
-        logoutButton.Text = StringLookup.DecodeString(309961909);
-        logoutButton.TextAlign = ContentAlignment.MiddleLeft;
-        logoutButton.UseVisualStyleBackColor = false;
-        logoutButton.Visible = false;
-        logoutButton.Click += new EventHandler(LogoutButtonClick);
+        homeButton.BackColor = Color.Firebrick;
+        homeButton.Cursor = Cursors.Hand;
+        homeButton.FlatAppearance.BorderSize = 0;
+        homeButton.FlatStyle = FlatStyle.Flat;
+        homeButton.Font = new Font(StringLookup.DecodeString(309966760), 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+        homeButton.ForeColor = Color.White;
+        homeButton.Location = new Point(181, 1);
+        homeButton.Name = StringLookup.DecodeString(309961845);
+        homeButton.Size = new Size(120, 37);
+        homeButton.TabIndex = 10;
+        homeButton.Text = StringLookup.DecodeString(309961909);
+        homeButton.TextAlign = ContentAlignment.MiddleLeft;
+        homeButton.UseVisualStyleBackColor = false;
+        homeButton.Visible = false;
+        homeButton.Click += new EventHandler(HomeButtonClick);
         AllowDrop = true;
         AutoScaleDimensions = new SizeF(6F, 13F);
         AutoScaleMode = AutoScaleMode.Font;
@@ -118,7 +118,7 @@ public sealed partial class MainForm : Form
         Controls.Add(minimize);
         Controls.Add(close);
         Controls.Add(InvoiceHistoryLink);
-        Controls.Add(logoutButton);
+        Controls.Add(homeButton);
         FormBorderStyle = FormBorderStyle.None;
         Icon = ((System.Drawing.Icon)(resources.GetObject(StringLookup.DecodeString(309968746))));
         Name = StringLookup.DecodeString(309962143);

@@ -35,7 +35,7 @@ public sealed partial class MainForm : Form
     {
         // The designer sets the untranslated text first; it is replaced here with the translation
         // when the form loads.
-        logoutButton.Text = localization.getString(StringLookup.DecodeString(309961909));
+        homeButton.Text = localization.getString(StringLookup.DecodeString(309961909));
         SetStatusText(localization.getString(StringLookup.DecodeString(309961915)));
     }
     /// <summary>
@@ -219,7 +219,7 @@ public sealed partial class MainForm : Form
         statusLabel.Text = string.Empty;
     }
     /// <summary>
-    /// Shows the first page and the logout button
+    /// Shows the DVD page and the home button
     /// </summary>
     /// <param name="sender"></param>
     /// <param name="e"></param>
@@ -234,10 +234,10 @@ public sealed partial class MainForm : Form
         ProgramManager.frmActive.TopLevel = false;
         contentPanel.Controls.Add(ProgramManager.frmActive);
         ProgramManager.frmActive.Show();
-        logoutButton.Visible = true;
+        homeButton.Visible = true;
     }
     /// <summary>
-    /// Shows the second page and the logout button
+    /// Shows the CD page and the home button
     /// </summary>
     /// <param name="sender"></param>
     /// <param name="e"></param>
@@ -250,10 +250,10 @@ public sealed partial class MainForm : Form
         ProgramManager.frmActive.TopLevel = false;
         contentPanel.Controls.Add(ProgramManager.frmActive);
         ProgramManager.frmActive.Show();
-        logoutButton.Visible = true;
+        homeButton.Visible = true;
     }
     /// <summary>
-    /// Shows the third page and the logout button
+    /// Shows the BluRay page and the home button
     /// </summary>
     /// <param name="sender"></param>
     /// <param name="e"></param>
@@ -266,17 +266,17 @@ public sealed partial class MainForm : Form
         ProgramManager.frmActive.TopLevel = false;
         contentPanel.Controls.Add(ProgramManager.frmActive);
         ProgramManager.frmActive.Show();
-        logoutButton.Visible = true;
+        homeButton.Visible = true;
     }
     /// <summary>
-    /// Logs out and returns to the start page
+    /// Returns to the start page
     /// </summary>
     /// <param name="sender"></param>
     /// <param name="e"></param>
-    void LogoutButtonClick(object sender, EventArgs e)
+    void HomeButtonClick(object sender, EventArgs e)
     {
-        // Pages are compared by Name, so the work page is released only when it is the page on
-        // screen at logout.
+        // Pages are compared by Name, so the video page is released only when it is the page on
+        // screen when the home button is clicked.
         if (ProgramManager.frmActive.Name == ProgramManager.frmVideo.Name)
         {
             ProgramManager.frmVideo.ClearDocument();
@@ -286,16 +286,16 @@ public sealed partial class MainForm : Form
         {
             ProgramManager.sendStats(StringLookup.DecodeString(309962592));
         }
-        // Every path through the logout steps ends on the start page with the logout button
-        // hidden, the same state that the load steps produce.
+        // Every path through these steps ends on the start page with the home button hidden, the
+        // same state that the load steps produce.
         contentPanel.Controls.Remove(ProgramManager.frmActive);
         ProgramManager.frmActive = null;
         ProgramManager.frmActive = ProgramManager.frmMetro;
         ProgramManager.frmActive.TopLevel = false;
         contentPanel.Controls.Add(ProgramManager.frmActive);
         ProgramManager.frmActive.Show();
-        // The button is shown again only by the three page links that set it visible.
-        logoutButton.Visible = false;
+        // The button is shown again by the links and tiles that open a page.
+        homeButton.Visible = false;
     }
     /// <summary>
     /// Shows the work page

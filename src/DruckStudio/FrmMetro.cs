@@ -263,7 +263,7 @@ namespace DruckStudio
             ProgramManager.frmActive.Show();
             // The home button is the way back to this page once another page replaces it in
             // contentPanel.
-            ProgramManager.frmMain.logoutButton.Visible = true;
+            ProgramManager.frmMain.homeButton.Visible = true;
         }
 
         private void iButtonCD_Click(object sender, EventArgs e)
@@ -275,7 +275,7 @@ namespace DruckStudio
             ProgramManager.frmActive.TopLevel = false;
             ProgramManager.frmMain.contentPanel.Controls.Add(ProgramManager.frmActive);
             ProgramManager.frmActive.Show();
-            ProgramManager.frmMain.logoutButton.Visible = true;
+            ProgramManager.frmMain.homeButton.Visible = true;
         }
 
         private void ibuttonBluray_Click(object sender, EventArgs e)
@@ -287,7 +287,7 @@ namespace DruckStudio
             ProgramManager.frmActive.TopLevel = false;
             ProgramManager.frmMain.contentPanel.Controls.Add(ProgramManager.frmActive);
             ProgramManager.frmActive.Show();
-            ProgramManager.frmMain.logoutButton.Visible = true;
+            ProgramManager.frmMain.homeButton.Visible = true;
         }
 
         /*
@@ -354,7 +354,7 @@ namespace DruckStudio
             ProgramManager.frmActive.TopLevel = false;
             ProgramManager.frmMain.contentPanel.Controls.Add(ProgramManager.frmActive);
             ProgramManager.frmActive.Show();
-            ProgramManager.frmMain.logoutButton.Visible = true;
+            ProgramManager.frmMain.homeButton.Visible = true;
         }
 
         private void iButtonInfo_Click(object sender, EventArgs e)
@@ -365,7 +365,7 @@ namespace DruckStudio
             ProgramManager.frmActive.TopLevel = false;
             ProgramManager.frmMain.contentPanel.Controls.Add(ProgramManager.frmActive);
             ProgramManager.frmActive.Show();
-            ProgramManager.frmMain.logoutButton.Visible = true;
+            ProgramManager.frmMain.homeButton.Visible = true;
         }
 
         private void tileClick(int btnNo)
@@ -389,7 +389,7 @@ namespace DruckStudio
                 ProgramManager.frmActive.TopLevel = false;
                 ProgramManager.frmMain.contentPanel.Controls.Add(ProgramManager.frmActive);
                 ProgramManager.frmActive.Show();
-                ProgramManager.frmMain.logoutButton.Visible = true;
+                ProgramManager.frmMain.homeButton.Visible = true;
                 ProgramManager.sendStats(ProgramManager.MetroTileList[btnNo].linkKID);
             }
             else if (ProgramManager.MetroTileList[btnNo].linkValue != String.Empty

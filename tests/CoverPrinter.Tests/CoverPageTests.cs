@@ -105,7 +105,7 @@ namespace CoverPrinter.Tests
             List<Bitmap> dvd = Preview(Field<PrintDocument>(ProgramManager.frmDVD, "printDocument"));
             AnswerDialogs(DialogResult.OK);
             Click(ProgramManager.frmDVD, "button11");
-            ProgramManager.frmMain.logoutButton.PerformClick();
+            ProgramManager.frmMain.homeButton.PerformClick();
             Click(ProgramManager.frmMetro, "iButtonCD");
             CdLabelForm cd = ProgramManager.frmCD;
             List<Bitmap> printed = Preview(Field<PrintDocument>(cd, "print"));

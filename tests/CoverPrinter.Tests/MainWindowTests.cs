@@ -23,11 +23,11 @@ namespace CoverPrinter.Tests
                 Click(ProgramManager.frmMetro, tile);
                 Assert.Same(page, ProgramManager.frmActive);
                 Assert.Equal(new Control[] { page }, main.contentPanel.Controls.Cast<Control>());
-                Assert.True(main.logoutButton.Visible);
+                Assert.True(main.homeButton.Visible);
 
-                main.logoutButton.PerformClick();
+                main.homeButton.PerformClick();
                 Assert.Equal(new Control[] { ProgramManager.frmMetro }, main.contentPanel.Controls.Cast<Control>());
-                Assert.False(main.logoutButton.Visible);
+                Assert.False(main.homeButton.Visible);
             }
         }
 

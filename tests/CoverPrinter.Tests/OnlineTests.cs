@@ -114,7 +114,7 @@ namespace CoverPrinter.Tests
             Assert.Equal("Get it", download.Text);
             Assert.True(PumpUntil(() => _server.Requests.Any(r => r.EndsWith("&kid=K21"))));
 
-            ProgramManager.frmMain.logoutButton.PerformClick();
+            ProgramManager.frmMain.homeButton.PerformClick();
 
             Assert.Same(ProgramManager.frmMetro, ProgramManager.frmActive);
             Assert.True(PumpUntil(() => _server.Requests.Any(r => r.EndsWith("&kid=309962592"))));
