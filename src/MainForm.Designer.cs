@@ -78,7 +78,7 @@ public sealed partial class MainForm : Form
         minimize.TabIndex = 8;
         minimize.TabStop = false;
         minimize.MouseLeave += IconMinimizeMouseLeave;
-        minimize.Click += new EventHandler(MinimizeLabelClick);
+        minimize.Click += new EventHandler(IconMinimizeClick);
         minimize.MouseEnter += IconMinimizeMouseEnter;
         close.BackColor = Color.Transparent;
         close.Cursor = Cursors.Hand;
@@ -89,7 +89,7 @@ public sealed partial class MainForm : Form
         close.TabIndex = 7;
         close.TabStop = false;
         close.MouseLeave += IconCloseMouseLeave;
-        close.Click += new EventHandler(CloseletteringPanel);
+        close.Click += new EventHandler(IconCloseClick);
         close.MouseEnter += IconCloseMouseEnter;
         homeButton.BackColor = Color.Firebrick;
         homeButton.Cursor = Cursors.Hand;
@@ -125,11 +125,11 @@ public sealed partial class MainForm : Form
         StartPosition = FormStartPosition.CenterScreen;
         Text = StringLookup.DecodeString(309962112);
         TransparencyKey = Color.Fuchsia;
-        Load += new EventHandler(Form1Load);
-        MouseUp += PbhideCursorMouseUp;
-        Shown += new EventHandler(PbDispensadorMouseDown);
-        MouseDown += PbhideCursorMouseDown;
-        MouseMove += PbhideCursorMouseMove;
+        Load += new EventHandler(MainFormLoad);
+        MouseUp += MainFormMouseUp;
+        Shown += new EventHandler(MainFormShown);
+        MouseDown += MainFormMouseDown;
+        MouseMove += MainFormMouseMove;
         ((System.ComponentModel.ISupportInitialize)(minimize)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(close)).EndInit();
         ResumeLayout(false);

@@ -31,7 +31,7 @@ public sealed partial class MainForm : Form
     void SubButtonLabelValue()
     {
     }
-    void SubButtonLabelVisibility()
+    void ApplyTexts()
     {
         // The designer sets the untranslated text first; it is replaced here with the translation
         // when the form loads.
@@ -43,12 +43,12 @@ public sealed partial class MainForm : Form
     /// </summary>
     /// <param name="sender"></param>
     /// <param name="e"></param>
-    void Form1Load(object sender, EventArgs e)
+    void MainFormLoad(object sender, EventArgs e)
     {
         // These run before the start page is shown, so the label and the status hint are
         // translated before the first page appears.
         SubButtonLabelValue();
-        SubButtonLabelVisibility();
+        ApplyTexts();
         ProgramManager.frmActive = ProgramManager.frmMetro;
         // A Form must have TopLevel set to false before it can be added to another control's
         // Controls collection, or the add throws.
@@ -62,7 +62,7 @@ public sealed partial class MainForm : Form
     /// </summary>
     /// <param name="sender"></param>
     /// <param name="e"></param>
-    void MinimizeLabelClick(object sender, EventArgs e)
+    void IconMinimizeClick(object sender, EventArgs e)
     {
         WindowState = FormWindowState.Minimized;
     }
@@ -71,7 +71,7 @@ public sealed partial class MainForm : Form
     /// </summary>
     /// <param name="sender"></param>
     /// <param name="e"></param>
-    void CloseletteringPanel(object sender, EventArgs e)
+    void IconCloseClick(object sender, EventArgs e)
     {
         // Application.Exit closes every open form and ends the message loop, not only this window.
         Application.Exit();
@@ -141,7 +141,7 @@ public sealed partial class MainForm : Form
     /// </summary>
     /// <param name="sender"></param>
     /// <param name="e"></param>
-    void PbhideCursorMouseDown(object sender, MouseEventArgs e)
+    void MainFormMouseDown(object sender, MouseEventArgs e)
     {
         // The offset is stored negated so that adding it to the screen position of the cursor
         // gives the form's top-left corner; a press at client point (30, 12) with the cursor at
@@ -157,7 +157,7 @@ public sealed partial class MainForm : Form
     /// </summary>
     /// <param name="sender"></param>
     /// <param name="e"></param>
-    void PbhideCursorMouseMove(object sender, MouseEventArgs e)
+    void MainFormMouseMove(object sender, MouseEventArgs e)
     {
         // Without this check plain hovering would move the window, and dragging with another
         // button would use an offset that was not set by a left press.
@@ -175,7 +175,7 @@ public sealed partial class MainForm : Form
     /// </summary>
     /// <param name="sender"></param>
     /// <param name="e"></param>
-    void PbhideCursorMouseUp(object sender, MouseEventArgs e)
+    void MainFormMouseUp(object sender, MouseEventArgs e)
     {
         // Runs on any button release, so the cursor returns to the arrow even after a non-left
         // press.
@@ -223,10 +223,10 @@ public sealed partial class MainForm : Form
     /// </summary>
     /// <param name="sender"></param>
     /// <param name="e"></param>
-    void InvoicesLabelClick(object sender, EventArgs e)
+    void ShowDvdPage(object sender, EventArgs e)
     {
-        // The session data is assigned before the page is shown, so the page appears with the
-        // current session's values.
+        // The medium's settings are assigned before the page is shown, so the page appears with
+        // the current values.
         ProgramManager.frmDVD.DvdMedia = ProgramManager.Settings.dvd;
         contentPanel.Controls.Remove(ProgramManager.frmActive);
         ProgramManager.frmActive = null;
@@ -241,7 +241,7 @@ public sealed partial class MainForm : Form
     /// </summary>
     /// <param name="sender"></param>
     /// <param name="e"></param>
-    void CylinderRoboPrinterLabelClick(object sender, EventArgs e)
+    void ShowCdPage(object sender, EventArgs e)
     {
         ProgramManager.frmCD.CdMedia = ProgramManager.Settings.cd;
         contentPanel.Controls.Remove(ProgramManager.frmActive);
@@ -257,7 +257,7 @@ public sealed partial class MainForm : Form
     /// </summary>
     /// <param name="sender"></param>
     /// <param name="e"></param>
-    void InvoiceHistoryLinkClicked(object sender, EventArgs e)
+    void ShowBlurayPage(object sender, EventArgs e)
     {
         ProgramManager.frmBluray.Settings = ProgramManager.Settings.bd;
         contentPanel.Controls.Remove(ProgramManager.frmActive);
@@ -298,11 +298,11 @@ public sealed partial class MainForm : Form
         homeButton.Visible = false;
     }
     /// <summary>
-    /// Shows the work page
+    /// Shows the video page
     /// </summary>
     /// <param name="sender"></param>
     /// <param name="e"></param>
-    void ManageInstallationLinkLinkClicked(object sender, EventArgs e)
+    void ShowVideoPage(object sender, EventArgs e)
     {
         contentPanel.Controls.Remove(ProgramManager.frmActive);
         ProgramManager.frmActive = null;
@@ -311,7 +311,7 @@ public sealed partial class MainForm : Form
         contentPanel.Controls.Add(ProgramManager.frmActive);
         ProgramManager.frmActive.Show();
     }
-    void PbDispensadorMouseDown(object sender, EventArgs e)
+    void MainFormShown(object sender, EventArgs e)
     {
     }
 }
