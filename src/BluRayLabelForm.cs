@@ -19,7 +19,7 @@ public sealed partial class BluRayLabelForm : Form
 	/// <summary>
 	/// Fetched once at construction; later language changes do not reach this instance.
 	/// </summary>
-	private LocalizedStrings tools = AppContext.GetStrings();
+	private LocalizedStrings strings = AppContext.GetStrings();
 
 	#region Designervorgaben
 	private System.Windows.Forms.PictureBox pictureBox2;

@@ -24,7 +24,7 @@ public sealed partial class CdLabelForm : Form
 	/// <summary>
 	/// Read once when the form is built, so strings reflect the language set at that moment.
 	/// </summary>
-	private Localization tools = ProgramManager.Localization;
+	private Localization strings = ProgramManager.Localization;
 	
 	#region Designervorgaben
 	private System.Windows.Forms.Label label1;
@@ -70,15 +70,15 @@ public sealed partial class CdLabelForm : Form
 
 	private void CdLabelForm_Load(object sender, EventArgs e)
 	{
-		label2.Text = tools.getString("cd_2");
-		label3.Text = tools.getString("cd_3");
-		label4.Text = tools.getString("cd_4");
-		CheckBox1.Text = CheckBox2.Text = CheckBox3.Text = tools.getString("cd_1");
-		label5.Text = tools.getString("bd_1") + ":";
-		label6.Text = tools.getString("bd_12") + ":";
-		label7.Text = tools.getString("bd_13") + ":";
-		button15.Text = tools.getString("bd_14");
-		CoverPrint.listPrinters(print, ComboBox1, ComboBox2, tools);
+		label2.Text = strings.getString("cd_2");
+		label3.Text = strings.getString("cd_3");
+		label4.Text = strings.getString("cd_4");
+		CheckBox1.Text = CheckBox2.Text = CheckBox3.Text = strings.getString("cd_1");
+		label5.Text = strings.getString("bd_1") + ":";
+		label6.Text = strings.getString("bd_12") + ":";
+		label7.Text = strings.getString("bd_13") + ":";
+		button15.Text = strings.getString("bd_14");
+		CoverPrint.listPrinters(print, ComboBox1, ComboBox2, strings);
 	}
 
 	private void ComboBox1_SelectedIndexChanged(object sender, EventArgs e)
@@ -102,7 +102,7 @@ public sealed partial class CdLabelForm : Form
 		PictureBox[] pictures = { PictureBox1, PictureBox2, PictureBox3 };
 		CheckBox[] ticks = { CheckBox1, CheckBox2, CheckBox3 };
 		bool printed = false;
-		CoverPrint.applySettings(print, ComboBox2, ComboBox3, tools);
+		CoverPrint.applySettings(print, ComboBox2, ComboBox3, strings);
 		for (int i = 0; i < pictures.Length; i++)
 		{
 			if (ticks[i].Checked && pictures[i].ImageLocation != null)
@@ -115,7 +115,7 @@ public sealed partial class CdLabelForm : Form
 		}
 		if (!printed)
 		{
-			MessageBox.Show(tools.getString("cd_5"));
+			MessageBox.Show(strings.getString("cd_5"));
 		}
 	}
 

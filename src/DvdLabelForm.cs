@@ -21,7 +21,7 @@ public sealed partial class DvdLabelForm : Form
 	/// <summary>
 	/// Fetched once at construction; later language changes do not reach this instance.
 	/// </summary>
-	private Localization tools = ProgramManager.Localization;
+	private Localization strings = ProgramManager.Localization;
 
 	#region Designervorgaben
 	private System.Windows.Forms.PictureBox pictureBox1;
@@ -52,11 +52,11 @@ public sealed partial class DvdLabelForm : Form
 
 	private void DvdLabelForm_Load(object sender, EventArgs e)
 	{
-		label3.Text = tools.getString("bd_1") + ":";
-		label4.Text = tools.getString("bd_12") + ":";
-		label9.Text = tools.getString("bd_13") + ":";
-		button11.Text = tools.getString("bd_14");
-		CoverPrint.listPrinters(printDocument, comboBox5, comboBoxquali, tools);
+		label3.Text = strings.getString("bd_1") + ":";
+		label4.Text = strings.getString("bd_12") + ":";
+		label9.Text = strings.getString("bd_13") + ":";
+		button11.Text = strings.getString("bd_14");
+		CoverPrint.listPrinters(printDocument, comboBox5, comboBoxquali, strings);
 	}
 
 	private void comboBox5_SelectedIndexChanged(object sender, EventArgs e)
@@ -79,10 +79,10 @@ public sealed partial class DvdLabelForm : Form
 	{
 		if (pictureBox1.ImageLocation == null)
 		{
-			MessageBox.Show(tools.getString("bd_11"));
+			MessageBox.Show(strings.getString("bd_11"));
 			return;
 		}
-		CoverPrint.applySettings(printDocument, comboBoxquali, comboBox6, tools);
+		CoverPrint.applySettings(printDocument, comboBoxquali, comboBox6, strings);
 		printDocument.DocumentName = Path.GetFileNameWithoutExtension(pictureBox1.ImageLocation);
 		printDocument.Print();
 	}
