@@ -99,7 +99,7 @@ public sealed class AboutForm : System.Windows.Forms.Form {
     this.versionCaption.TabIndex=14; 
     this.versionCaption.TextAlign=System.Drawing.ContentAlignment.MiddleRight; 
     this.logoPicture.BackColor=System.Drawing.Color.White; 
-    this.logoPicture.Image=(System.Drawing.Image)(Localization.getImage("_logo")); 
+    this.logoPicture.Image=Localization.getImage("_logo"); 
     this.logoPicture.Location=new System.Drawing.Point(39, 46); 
     this.logoPicture.Name=StringLookup.DecodeString(309967512); 
     this.logoPicture.Size=new System.Drawing.Size(48, 48); 

@@ -26,17 +26,11 @@ internal sealed class ImageTile {
     marker.Show();
   }
   public ImageTile(System.Drawing.Image image, System.Drawing.Image secondImage, int x, int y) : this(image, x, y) {
-    primaryImage=image;
     secondaryImage=secondImage;
-    left=x;
-    top=y;
   }
   public ImageTile(System.Drawing.Image image, System.Drawing.Image secondImage, System.Drawing.Image thirdImage, int x, int y) : this(image, x, y) {
-    primaryImage=image;
     secondaryImage=secondImage;
     tertiaryImage=thirdImage;
-    left=x;
-    top=y;
   }
   /// <summary>
   /// These call the marker directly; every constructor creates it.
