@@ -123,8 +123,8 @@ namespace DruckStudio
             // In this dash pattern, dash and gap lengths are multiples of the pen width, so 30 at
             // 0.05 mm gives dashes and gaps of about 1.5 mm each.
             float[] dashVals = { 30, 30 };
-            Pen redPen = new Pen(Color.Black, 0.05f);
-            redPen.DashPattern = dashVals;
+            Pen framePen = new Pen(Color.Black, 0.05f);
+            framePen.DashPattern = dashVals;
 
             // Switching the page unit to millimetres makes every following coordinate, and the
             // 0.05 pen width, a millimetre value.
@@ -136,8 +136,8 @@ namespace DruckStudio
             e.Graphics.DrawImage(pbBluray.Image, Int32.Parse(Settings.Left) + 0.3f, Int32.Parse(Settings.Top) + 0.3f, Int32.Parse(Settings.Width), Int32.Parse(Settings.Height));
             // The dashed frame is the cutting line. With Left=10, Top=10, Width=148, Height=130,
             // the image covers 10.3..158.3 mm and the frame covers 10..158.6 mm.
-            e.Graphics.DrawRectangle(redPen, Int32.Parse(Settings.Left), Int32.Parse(Settings.Top), Int32.Parse(Settings.Width) + 0.6f, Int32.Parse(Settings.Height) + 0.6f);
-            redPen.Dispose();
+            e.Graphics.DrawRectangle(framePen, Int32.Parse(Settings.Left), Int32.Parse(Settings.Top), Int32.Parse(Settings.Width) + 0.6f, Int32.Parse(Settings.Height) + 0.6f);
+            framePen.Dispose();
         }
 
         /// <summary>
