@@ -166,10 +166,10 @@ namespace DruckStudio
         {
             try
 			{
-                string old_user_folder = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments).ToString() + @"\Druckstudio";
-                string new_user_folder = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData).ToString() + @"\Druckstudio";
-                string user_settings = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments).ToString() + @"\Druckstudio\userSettings.xml";
-                string settings = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData).ToString() + @"\Druckstudio\settings.xml";
+                string old_user_folder = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + @"\Druckstudio";
+                string new_user_folder = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\Druckstudio";
+                string user_settings = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + @"\Druckstudio\userSettings.xml";
+                string settings = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\Druckstudio\settings.xml";
 
                 if (Directory.Exists(old_user_folder))
                 {

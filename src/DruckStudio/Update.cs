@@ -79,10 +79,10 @@ namespace DruckStudio
                 _actual.LoadXml(sXML);
                 //Take the information from the xml file
 
-                _currentProductVersion = _actual.GetElementsByTagName("version")[0].InnerText.ToString();
-                _force = bool.Parse(_actual.GetElementsByTagName("force")[0].InnerText.ToString());
-                _notice = _actual.GetElementsByTagName("notice")[0].InnerText.ToString();
-                _url = _actual.GetElementsByTagName("url")[0].InnerText.ToString();
+                _currentProductVersion = _actual.GetElementsByTagName("version")[0].InnerText;
+                _force = bool.Parse(_actual.GetElementsByTagName("force")[0].InnerText);
+                _notice = _actual.GetElementsByTagName("notice")[0].InnerText;
+                _url = _actual.GetElementsByTagName("url")[0].InnerText;
 
                 //check the version and send the result
                 if (_currentProductVersion == ProgramManager.ProductVersion)
@@ -120,7 +120,7 @@ namespace DruckStudio
             catch (Exception ex)
             {
                 //20 for a critical error(new version is 0)
-                if (ex.Message.ToString() == "20")
+                if (ex.Message == "20")
                 {
                     _errorCode = 20;
                     _hasError = true;
@@ -129,7 +129,7 @@ namespace DruckStudio
                 else
                 {
                     //202 for a old version
-                    if (ex.Message.ToString() == "202")
+                    if (ex.Message == "202")
                     {
                         _errorCode = 202;
                         _hasError = true;
@@ -137,7 +137,7 @@ namespace DruckStudio
                     }
                     else
                     {
-                        if (ex.Message.ToString() == "404")
+                        if (ex.Message == "404")
                         {
                             _errorCode = 404;
                             _hasError = true;
@@ -183,12 +183,12 @@ namespace DruckStudio
                 double bytesIn;
                 double totalBytes;
                 double percentage;
-                bytesIn = double.Parse(e.BytesReceived.ToString());
-                totalBytes = double.Parse(e.TotalBytesToReceive.ToString());
+                bytesIn = e.BytesReceived;
+                totalBytes = e.TotalBytesToReceive;
                 percentage = bytesIn / totalBytes * 100;
                 // Without a content length the total is -1, and the bar keeps its value.
                 if (totalBytes > 0)
-                    _pb.Value = int.Parse(Math.Truncate(percentage).ToString());
+                    _pb.Value = (int)Math.Truncate(percentage);
             });
         }
 

@@ -8,9 +8,9 @@ namespace DruckStudio
     {
         public void Save(string filepath, T ObjectToSave)
         {
-            if (!Directory.Exists(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData).ToString(), "Druckstudio")))
+            if (!Directory.Exists(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Druckstudio")))
             {
-                Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData).ToString(), "Druckstudio"));
+                Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Druckstudio"));
             }
             XmlSerializer serializer = new XmlSerializer(ObjectToSave.GetType());
             Stream outputStream = File.Open(filepath, FileMode.Create);
